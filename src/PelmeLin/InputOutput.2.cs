@@ -548,7 +548,7 @@ namespace PelmeLin
                 {
 
                     XmlDocument X = new XmlDocument();
-                    X.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+                    X.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
                     if (X.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
                     {
                         MsgBoxExt frm = new MsgBoxExt();

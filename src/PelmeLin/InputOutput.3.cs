@@ -766,7 +766,7 @@ namespace PelmeLin
             catch (OleDbException ex)
             {
                 XmlDocument themeFile = new XmlDocument();
-                themeFile.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+                themeFile.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
                 if (themeFile.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
                 {
                     Cm.BrandClass.MsgBoxExt custMsg = new Cm.BrandClass.MsgBoxExt();
@@ -849,7 +849,7 @@ namespace PelmeLin
             if (Status != InputOutput.StatusClassIO.Ok)
             {
                 XmlDocument themeFile = new XmlDocument();
-                themeFile.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+                themeFile.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
                 if (themeFile.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
                 {
                     Cm.BrandClass.MsgBoxExt custMsg = new Cm.BrandClass.MsgBoxExt();
@@ -870,7 +870,7 @@ namespace PelmeLin
             if (dataRow["pathid"].ToString() == "")
             {
                 XmlDocument themeFile = new XmlDocument();
-                themeFile.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+                themeFile.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
                 if (themeFile.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
                 {
                     Cm.BrandClass.MsgBoxExt custMsg = new Cm.BrandClass.MsgBoxExt();

@@ -570,7 +570,7 @@ namespace PelmeLin
 					// The cm1tema.xml theme title picks the message style: "IDC4" in any case gets
 					// the custom message box, any other title gets the standard MessageBox.
 					XmlDocument xTestTipoDiagressione = new XmlDocument();
-					xTestTipoDiagressione.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+					xTestTipoDiagressione.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
                     if (xTestTipoDiagressione.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
                     {
                         MsgBoxExt myMB = new MsgBoxExt();
@@ -617,7 +617,7 @@ namespace PelmeLin
 					_Status = StatusClassIO.Error;
 					DescErrore = ex.Message;
 					XmlDocument xTestTipoDiagressione = new XmlDocument();
-					xTestTipoDiagressione.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+					xTestTipoDiagressione.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
 					if (xTestTipoDiagressione.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
 					{
 						MsgBoxExt myMB = new MsgBoxExt();
@@ -676,7 +676,7 @@ namespace PelmeLin
 					_Status = StatusClassIO.Error;
 					DescErrore = ex.Message;
 					XmlDocument xTestTipoDiagressione = new XmlDocument();
-					xTestTipoDiagressione.Load(frmMainSe.pathTema + "\\cm1tema.xml");
+					xTestTipoDiagressione.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\cm1tema.xml");
 					if (xTestTipoDiagressione.SelectSingleNode("//title").InnerText.ToUpper() == "IDC4")
 					{
 						MsgBoxExt myMB = new MsgBoxExt();

@@ -387,9 +387,9 @@ namespace PelmeLin
         public Hashtable ReadVeicleFromXML ( bool ignora )
         {
             ClientManager.DataS.dsStampe01 ds = new ClientManager.DataS.dsStampe01();
-            if (frmMainSe._pathDataMatrix != "" && frmMainSe._FormIniziale == "999")
+            if (ClientManager.Views.Class.Variable._PathDataMatrix != "" && ClientManager.Views.Class.Variable._FormIniziale == "999")
             {
-                _FileOU = frmMainSe._pathDataMatrix;
+                _FileOU = ClientManager.Views.Class.Variable._PathDataMatrix;
             }
             if (_FileOU == "")
             {

@@ -54,7 +54,7 @@ namespace PelmeLin
             Image btndell = new Bitmap(this.GetType().Assembly.GetManifestResourceStream("ClientManager.Images.icon.-_32_A.png"));
 
 
-            int idlogo = frmMainSe.IDlogo;
+            int idlogo = ClientManager.Views.Class.Variable.IdLogoSoftware;
 
             // When IDlogo is 10, the same eight images are replaced by the brisator set before they
             // are stored, so the indexes keep their meaning.
@@ -218,11 +218,11 @@ namespace PelmeLin
             // missing or malformed cm10tema.xml throws out of Draw. The other file is loaded with
             // its errors swallowed and is not applied.
             XmlDocument documentoxml = new XmlDocument();
-            int idlogo = frmMainSe.IDlogo;
+            int idlogo = ClientManager.Views.Class.Variable.IdLogoSoftware;
             if (idlogo == 10)//brisator
             {
                 documentoxml = new XmlDocument();
-                documentoxml.Load(frmMainSe.pathTemaBrisator + "\\" + "cm10tema.xml");
+                documentoxml.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\" + "cm10tema.xml");
                 playBrisatorThema(documentoxml);
                 // BRISATOR is set after the theme is applied. From then on, the hover and paint
                 // handlers read their colours from xth.
@@ -233,7 +233,7 @@ namespace PelmeLin
                 try
                 {
                     documentoxml = new XmlDocument();
-                    documentoxml.Load(frmMainSe.pathTemaBrisator + "\\" + "cm1tema.xml");
+                    documentoxml.Load(ClientManager.Views.Class.Variable.PathTemaLayout + "\\" + "cm1tema.xml");
                 }
                 catch { }
             }

@@ -799,9 +799,9 @@ namespace PelmeLin
 					SQLIns = " UPDATE tblMateriali SET Quantita=?,Tipo=?,Codice=?,Produttore=?,Descrizione=?" +
 						" WHERE IDMateriale=" + _IDMateriale;
 
-					OleDbCommand CmdSQLIns = new OleDbCommand(SQLIns, _frmMainSe.GblConn);
-					AggiungiParametriMateriale(CmdSQLIns);
-					CmdSQLIns.ExecuteNonQuery();
+					OleDbCommand CmdSQLIns2 = new OleDbCommand(SQLIns, _frmMainSe.GblConn);
+					AggiungiParametriMateriale(CmdSQLIns2);
+					CmdSQLIns2.ExecuteNonQuery();
 				}
 			}
 		}

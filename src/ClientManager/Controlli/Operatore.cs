@@ -96,7 +96,7 @@ namespace ClientManager.Controlli
 
           
                 // lettura della usr list
-                string pathxml = Tools.Brandy.Instance().GetBrandPath(Tools.AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_COMMONCONFIGXML);
+                string pathxml = PelmeLin.Tools.Brandy.Instance().GetBrandPath(PelmeLin.Tools.AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_COMMONCONFIGXML);
 
                 XmlDocument doc = new XmlDocument();
                 // With no resolver, references in the file to outside resources are not fetched
@@ -593,7 +593,7 @@ namespace ClientManager.Controlli
         {
             try
             {
-                string pathxml = Tools.Brandy.Instance().GetBrandPath(Tools.AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_COMMONCONFIGXML);
+                string pathxml = PelmeLin.Tools.Brandy.Instance().GetBrandPath(PelmeLin.Tools.AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_COMMONCONFIGXML);
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(pathxml);
@@ -654,7 +654,7 @@ namespace ClientManager.Controlli
                         }
                     }
                 }
-                doc.Save(Tools.Brandy.Instance().GetBrandPath(Tools.AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_COMMONCONFIGXML));
+                doc.Save(PelmeLin.Tools.Brandy.Instance().GetBrandPath(PelmeLin.Tools.AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_COMMONCONFIGXML));
                 // Assigned only after a successful save. If loading or saving throws, the list
                 // string keeps its old value even though item colors may already have changed.
                 _selOperatore = selList;

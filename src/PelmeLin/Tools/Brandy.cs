@@ -62,7 +62,7 @@ namespace PelmeLin.Tools
 			{
 				// The flag picks which native library backs the settings; once created, the choice
 				// stays until Dispose clears it.
-				if (frmMainSe._CdBlu)
+				if (ClientManager.Views.Class.Variable._CdBlu)
 				{
 					instance = new BrandyUnmanagedMgr("brandyexbu-13.0.dll");
 				}

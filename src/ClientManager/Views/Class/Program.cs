@@ -58,7 +58,7 @@ namespace ClientManager.Views.Class
         static void Main(string[] args)
         {
                 // These two lines run before Load_Brandy_Variables, so they read the initial
-                // BrandVariable; the logo id is assigned again after the brand is loaded.
+                // BrandVariable; both are assigned again after the brand is loaded.
                 Variable.PathTemaLayout = brandVariable.BRAND_InstallDir_Conf + "\\clientmanager";
                 Variable.IdLogoSoftware = brandVariable.BRAND_LogoID;
 
@@ -133,6 +133,7 @@ namespace ClientManager.Views.Class
             LoadLangSettings();
 
             Variable.IdLogoSoftware = brandVariable.BRAND_LogoID;
+            Variable.PathTemaLayout = brandVariable.BRAND_InstallDir_Conf + "\\clientmanager";
 
             // fine new language mode
             

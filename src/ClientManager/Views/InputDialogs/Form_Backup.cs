@@ -931,7 +931,7 @@ namespace ClientManager.Views.InputDialogs
 				string bRAND_InstallDir_Bin = Program.brandVariable.BRAND_InstallDir_Bin;
 				// This takes the same last path segment, uppercased: "...\Bin" gives "BIN".
 				string text4 = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf("\\") + 1).ToUpper();
-				string frmMainSe_versione = frmMainSe._versione;
+				string frmMainSe_versione = Variable._versione;
 				string text5 = "";
 				XmlDocument xmlDocument = new XmlDocument();
 				// With no resolver, loading the config does not fetch external DTDs or entities.
@@ -1356,7 +1356,7 @@ namespace ClientManager.Views.InputDialogs
 			// "C:\Prog\Bin" gives "Bin". A path with no backslash is kept whole, because
 			// LastIndexOf returns -1.
 			string text = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf('\\') + 1);
-			string frmMainSe_versione = frmMainSe._versione;
+			string frmMainSe_versione = Variable._versione;
 			string[] array = this.IO.LeggiParametri(dirtemp);
 			string text2 = array[0];
 			string text3 = array[1];

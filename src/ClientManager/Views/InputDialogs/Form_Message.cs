@@ -71,20 +71,20 @@ namespace ClientManager.Views.InputDialogs
                 case TipoMessaggio.Avviso:
                     // Image.FromFile throws if the file is missing, which makes the constructor
                     // fail.
-                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Avviso\Avviso_64_A.png"));
+                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Avviso", "Avviso_64_A.png"));
                     break;
                 case TipoMessaggio.Domanda:
-                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Help\Help_64_A.png"));
+                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Help", "Help_64_A.png"));
                     break;
                 case TipoMessaggio.Errore:
-                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Attenzione\Attenzione_64_A.png"));
+                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Attenzione", "Attenzione_64_A.png"));
                     break;
                 case TipoMessaggio.Informazione:
-                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Info\Info_64_A.png"));
+                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Info", "Info_64_A.png"));
                     break;
                 // Richiesta uses the same icon as Domanda.
                 case TipoMessaggio.Richiesta:
-                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Help\Help_64_A.png"));
+                    panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Help", "Help_64_A.png"));
                     break;
                 // A kind outside the enum values leaves the icon panel empty.
                 default:

@@ -112,7 +112,7 @@ namespace ClientManager.Views.InputDialogs
                 // Only Richiesta loads an image; every other type leaves panel_image blank.
                 // Image.FromFile keeps the file open for as long as the image lives.
                 case TipoMessaggio.Richiesta:
-                    panel_image.BackgroundImage = System.Drawing.Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Ricerca targa\\Ricerca_targa_64_A.png"));
+                    panel_image.BackgroundImage = System.Drawing.Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Ricerca targa", "Ricerca_targa_64_A.png"));
                     break;
             }
         }
@@ -186,7 +186,7 @@ namespace ClientManager.Views.InputDialogs
         {
             List<string> targhe = new List<string>();
             List<string> TargheCompleteList = new List<string>();
-            string Dbpath = Path.Combine(Program.brandVariable.BRAND_DataDir_Lang.Remove(Program.brandVariable.BRAND_DataDir_Lang.LastIndexOf("\\")), string.Format("data\\{0}\\basedati.mdb", Program.brandVariable.BRAND_DataDir_Application_Data));
+            string Dbpath = Path.Combine(Path.GetDirectoryName(Program.brandVariable.BRAND_DataDir_Lang), string.Format("data\\{0}\\basedati.mdb", Program.brandVariable.BRAND_DataDir_Application_Data));
             IOA = new InputOutput(myConn, _IDProcess);
             System.Data.DataRow row = IOA.ReadDataVeicle("#", "@");
 

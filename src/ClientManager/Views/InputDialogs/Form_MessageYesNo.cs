@@ -66,19 +66,19 @@ namespace ClientManager.Views.InputDialogs
             switch (this.tipo)
             {
                 case TipoMessaggio.Avviso:
-                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Avviso\\Avviso_64_A.png"));
+                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Avviso", "Avviso_64_A.png"));
                     break;
                 case TipoMessaggio.Domanda:
-                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Help\\Help_64_A.png"));
+                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Help", "Help_64_A.png"));
                     break;
                 case TipoMessaggio.Errore:
-                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Attenzione\\Attenzione_64_A.png"));
+                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Attenzione", "Attenzione_64_A.png"));
                     break;
                 case TipoMessaggio.Informazione:
-                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Info\\Info_64_A.png"));
+                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Info", "Info_64_A.png"));
                     break;
                 case TipoMessaggio.Richiesta:
-                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Help\\Help_64_A.png"));
+                    this.panel_image.BackgroundImage = System.Drawing.Image.FromFile(System.IO.Path.Combine(Views.Class.Program.brandVariable.BRAND_InstallDir_Image, "Help", "Help_64_A.png"));
                     break;
             }
         }

@@ -94,22 +94,22 @@ namespace ClientManager.Views.InputDialogs
 			switch (tipo)
 			{
 				case TipoMessaggio.Errore:
-					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Attenzione\Attenzione_64_A.png"));
+					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Attenzione", "Attenzione_64_A.png"));
 					break;
 				case TipoMessaggio.Avviso:
-					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Avviso\Avviso_64_A.png"));
+					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Avviso", "Avviso_64_A.png"));
 					break;
 				case TipoMessaggio.Domanda:
-					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Help\Help_64_A.png"));
+					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Help", "Help_64_A.png"));
 					break;
 				case TipoMessaggio.Informazione:
-					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Info\Info_64_A.png"));
+					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Info", "Info_64_A.png"));
 					break;
 				case TipoMessaggio.Richiesta:
-					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Help\Help_64_A.png"));
+					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Help", "Help_64_A.png"));
 					break;
 				case TipoMessaggio.Lucchetto:
-					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, @"Lucchetto\Lucchetto_64_A.png"));
+					this.panel_image.BackgroundImage = Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Lucchetto", "Lucchetto_64_A.png"));
 					break;
 			}
 		}

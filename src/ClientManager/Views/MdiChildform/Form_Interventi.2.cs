@@ -16,11 +16,8 @@ using TGResize3.Forms;
 using ClientManager.Views.InputDialogs;
 using ClientManager.Views.Class;
 using ClientManager.Views.PrintPreview;
-using ClientManager.Views.Views.Analisi;
-using ClientManager.Views.Views.Interfacce;
 using ClientManager.Views.MdiParentform;
 using ClientManager.Views.WebServices;
-using ClientManager.Views.Views;
 using PelmeLin;
 using System.Configuration;
 

@@ -232,10 +232,10 @@ namespace ClientManager.Views.MdiChildform
 
                 Size sizetoBigger = new Size(WidthImage, HeightImage);
 
-                Image foto0 = resizeImage(Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Foto\\Foto_64_A.png")), sizetoBigger);
+                Image foto0 = resizeImage(Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Foto", "Foto_64_A.png")), sizetoBigger);
                 // Every row gets one of these two shared bitmaps, chosen by NumFoto: Foto_64_A
                 // when the part has at least one photo, Foto_64_D when it has none.
-                Image foto = resizeImage(Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Foto\\Foto_64_D.png")), sizetoBigger);
+                Image foto = resizeImage(Image.FromFile(Path.Combine(Program.brandVariable.BRAND_InstallDir_Image, "Foto", "Foto_64_D.png")), sizetoBigger);
 
                 for (int i = 0; i < dgrid.Rows.Count; i++)
                 {

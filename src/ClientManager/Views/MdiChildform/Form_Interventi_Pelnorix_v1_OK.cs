@@ -117,7 +117,7 @@ namespace ClientManager.Views.MdiChildform
 
                 
 
-                int idlogo = PelmeLin.frmMainSe.IDlogo;
+                int idlogo = Variable.IdLogoSoftware;
                 // For logo 10 the regular stylesheet is renamed aside to Stile1.css and
                 // Stile10.css takes the name Stile.css, so templates that reference Stile.css pick
                 // up that stylesheet. The loop runs over the listing taken before any rename, so a
@@ -682,7 +682,7 @@ namespace ClientManager.Views.MdiChildform
                 case 1:
                     formMain.SetSubTitle(Program.GetString("IDC_IntSubTitle"));
                     CaricaProve();
-                    if (PelmeLin.frmMainSe._lista_prove.Count == 0)
+                    if (Variable._lista_prove.Count == 0)
                     {
                         VisibleDettaglioOBDMatrix(false);
                     }

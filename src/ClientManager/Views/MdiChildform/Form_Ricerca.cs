@@ -859,7 +859,7 @@ namespace ClientManager.Views.MdiChildform
 
 #endregion
 
-            string brand_directory = Program.brandVariable.BRAND_InstallDir_Bin.Remove(Program.brandVariable.BRAND_InstallDir_Bin.LastIndexOf(@"\")).ToUpper();
+            string brand_directory = System.IO.Path.GetDirectoryName(Program.brandVariable.BRAND_InstallDir_Bin).ToUpper();
             string brand = brand_directory.Remove(0, brand_directory.LastIndexOf(@"\") + 1);
 
             // The matrix button is shown only for logo ID 1 with the marine component and the

@@ -1,0 +1,20 @@
+using PelmeLin;
+using Xunit;
+
+namespace ClientManager.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void SwitchesAreParsedAsTheCallingProgramsPassThem()
+        {
+            using (ArgParser parser = new ArgParser(new[] { "-t:2", "-f:a:b.xml", "-blu", "-t:7" }, '-', ':'))
+            {
+                Assert.Equal("7", parser["t"].Value);
+                Assert.Equal("a:b.xml", parser["f"].Value);
+                Assert.True(parser.Exists("blu"));
+                Assert.False(parser.Exists("tr"));
+            }
+        }
+    }
+}
