@@ -4,5 +4,5 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 bash stubs/winapi/build.sh
 for p in stubs/*/*.csproj tests/ClientManager.Tests/ClientManager.Tests.csproj; do
-  dotnet build "$p" -nologo -v q "-clp:ErrorsOnly;NoSummary"
+  dotnet build "$p" -nologo -v q -clp:NoSummary -clp:ErrorsOnly
 done

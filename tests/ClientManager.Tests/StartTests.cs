@@ -1,3 +1,5 @@
+using System.IO;
+using ClientManager.Views.Class;
 using PelmeLin;
 using Xunit;
 
@@ -15,6 +17,16 @@ namespace ClientManager.Tests
                 Assert.True(parser.Exists("blu"));
                 Assert.False(parser.Exists("tr"));
             }
+        }
+    
+        [Fact]
+        public void StartWithoutWindowLoadsBrandOpensDatabaseAndWritesStatus()
+        {
+            TestTree tree = new TestTree();
+            tree.Main("-t:10");
+            Assert.Equal(Path.Combine(tree.Dir, "temp"), Program.brandVariable.BRAND_DataDir_Temp.TrimEnd('/'));
+            Assert.Equal("en-GB", Program.brandVariable.BRAND_Lang);
+            Assert.True(File.Exists(tree.Temp("status.xml")));
         }
     }
 }

@@ -1,0 +1,69 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using ClientManager.Views.Class;
+using Mono.Data.Sqlite;
+
+namespace ClientManager.Tests
+{
+    /// <summary>
+    /// A fresh working tree laid out by scripts/layout.sh (brand folders, configuration, database), and the
+    /// program started in it, in this process or as its own process.
+    /// </summary>
+    public class TestTree
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(TestTree).Assembly.Location), "..", ".."));
+        public readonly string Dir;
+
+        public TestTree()
+        {
+            Dir = Path.Combine(Root, "out", "testrun", Guid.NewGuid().ToString("N"));
+            Process p = Process.Start(new ProcessStartInfo("bash", "scripts/layout.sh " + Dir) { WorkingDirectory = Root, UseShellExecute = false, RedirectStandardOutput = true });
+            p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            Environment.SetEnvironmentVariable("CLIENTMANAGER_BRAND", Path.Combine(Dir, "brand.xml"));
+        }
+
+        public string Temp(string file) { return Path.Combine(Dir, "temp", file); }
+
+        public string Database { get { return Path.Combine(Dir, "data", "clientmanager", "basedati.mdb"); } }
+
+        /// <summary>Runs Program.Main in this process with the given switches (modes that open no window).</summary>
+        public void Main(params string[] args)
+        {
+            typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
+        }
+
+        /// <summary>Runs ClientManager.exe as its own process in this tree; returns its exit code.</summary>
+        public int Run(int timeoutMs, params string[] args)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("mono", "ClientManager.exe " + string.Join(" ", args)) { WorkingDirectory = Path.Combine(Root, "out", "bin"), UseShellExecute = false };
+            info.EnvironmentVariables["CLIENTMANAGER_BRAND"] = Path.Combine(Dir, "brand.xml");
+            using (Process p = Process.Start(info))
+            {
+                if (!p.WaitForExit(timeoutMs)) { p.Kill(); return -1; }
+                return p.ExitCode;
+            }
+        }
+
+        /// <summary>The first value of a query on the tree's database.</summary>
+        public object Scalar(string sql, params object[] values)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + Database))
+            {
+                c.Open();
+                SqliteCommand cmd = new SqliteCommand(sql, c);
+                foreach (object v in values) cmd.Parameters.Add(new SqliteParameter { Value = v });
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public string StatusError()
+        {
+            System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+            x.Load(Temp("status.xml"));
+            return x.DocumentElement.GetAttribute("id_err");
+        }
+    }
+}
