@@ -1,0 +1,45 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using ClientManager.DataS;
+using ClientManager.Views.Class;
+using ClientManager.Views.MdiChildform;
+using ClientManager.Views.MdiParentform;
+using Xunit;
+
+namespace ClientManager.Tests
+{
+    /// <summary>
+    /// The typed dataset GlobalDs filled by the forms from the database and read back as typed rows.
+    /// No form subscribes to a typed table's row change events, so none is tested here.
+    /// </summary>
+    public class TypedDataSetTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        [Fact]
+        public void CustomerSearchFillsTypedCustomerRows()
+        {
+            TestTree tree = new TestTree();
+            tree.Main("-t:10");
+            int id = Convert.ToInt32(tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, \"Ragione Sociale\", Nazione) VALUES ('Rossi', 'Mario', 'ACME', 1); SELECT last_insert_rowid()"));
+            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, Nazione) VALUES ('Bianchi', 'Anna', 2)");
+            Variable._FormIniziale = "2";
+            using (Form_Main main = new Form_Main(""))
+            {
+                main.Show();
+                Application.DoEvents();
+                Form_Clienti customers = (Form_Clienti)typeof(Form_Main).GetField("frmClienti", Private).GetValue(main);
+                ((RadioButton)typeof(Form_Clienti).GetField("radio_cliente", Private).GetValue(customers)).Checked = true;
+                ((Control)typeof(Form_Clienti).GetField("text_cerca", Private).GetValue(customers)).Text = "Mario Rossi";
+                typeof(Form_Clienti).GetMethod("btn_Cerca_Click_1", Private).Invoke(customers, new object[] { null, EventArgs.Empty });
+
+                GlobalDs.tblClientiDataTable found = main.DS.tblClienti;
+                Assert.Equal(1, found.Rows.Count);
+                Assert.Equal(id, found[0].idCliente);
+                Assert.Equal("ACME", found[0].Ragione_Sociale);
+                Assert.Equal("Italy", found[0].Nazionalita);
+            }
+        }
+    }
+}
