@@ -28,9 +28,16 @@ namespace ClientManager.Tests
         internal static List<string> ClosingDialogs(Action action)
         {
             // The Application.Exit calls of earlier in-process starts leave quit messages, each of which
-            // would end the next dialog at once.
-            for (int i = 0; i < 10; i++)
-                Application.DoEvents();
+            // ends the next modal loop at once: empty dialogs are shown until one stays open.
+            bool ended = true;
+            while (ended)
+                using (Form empty = new Form())
+                using (Timer close = new Timer { Interval = 50 })
+                {
+                    close.Tick += (s, e) => { ended = false; empty.Close(); };
+                    close.Start();
+                    empty.ShowDialog();
+                }
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
             {
