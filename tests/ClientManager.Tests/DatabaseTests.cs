@@ -24,8 +24,8 @@ namespace ClientManager.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // Runs action while a timer closes every modal dialog it opens; returns the texts they showed.
-        internal static List<string> ClosingDialogs(Action action)
+        // Runs action while a timer answers every modal dialog it opens; returns the texts they showed.
+        internal static List<string> ClosingDialogs(Action action, DialogResult answer = DialogResult.OK)
         {
             // The Application.Exit calls of earlier in-process starts leave quit messages, each of which
             // ends the next modal loop at once: empty dialogs are shown until one stays open.
@@ -46,7 +46,7 @@ namespace ClientManager.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         shown.Add(Texts(f));
-                        f.Close();
+                        f.DialogResult = answer;
                     }
                 };
                 timer.Start();

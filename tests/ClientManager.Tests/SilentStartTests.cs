@@ -98,6 +98,21 @@ namespace ClientManager.Tests
         }
 
         [Fact]
+        public void InterventionOfAnotherDayIsKeptWhenTheUserConfirmsIt()
+        {
+            TestTree tree = Tree("prova.xml", Prova);
+            int v = AddVehicle(tree, "AB123CD", "p/1");
+            int i = Int(tree.Scalar("INSERT INTO tblInterventi (idveicolo, Datains, stato) VALUES (?, '2026-01-02 09:00:00', 1); SELECT last_insert_rowid()", v));
+            File.WriteAllText(tree.Temp("data.xml"), Vehicle("V1", "AB123CD", v, "", "p/1"));
+
+            var shown = DatabaseTests.ClosingDialogs(() => tree.Main("-t:9", "-f:prova.xml"));
+
+            Assert.Contains(shown, s => s.Contains("02/01/2026"));
+            Assert.Equal("0", tree.StatusError());
+            Assert.Equal(i, Int(tree.Scalar("SELECT idIntervento FROM tblProve WHERE IDVeicolo = ?", v)));
+        }
+
+        [Fact]
         public void ClosedInterventionIsNotReusedAndTheKnownVehicleIsKept()
         {
             TestTree tree = Tree("prova.xml", Prova);
@@ -187,6 +202,10 @@ namespace ClientManager.Tests
 
             tree.Main("-t:4", "-tr:ZZ999", "-mtx:1");
             Assert.Equal("-6", tree.StatusError());
+
+            DatabaseTests.ClosingDialogs(() => tree.Main("-t:11", "-tr:ZZ999", "-trSilent:" + tree.Temp("out.xml")));
+            Assert.Equal("-1", tree.StatusError());
+            Assert.False(File.Exists(tree.Temp("out.xml")));
         }
 
         [Fact]
