@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using ClientManager.DataS;
@@ -39,6 +40,31 @@ namespace ClientManager.Tests
                 Assert.Equal(id, found[0].idCliente);
                 Assert.Equal("ACME", found[0].Ragione_Sociale);
                 Assert.Equal("Italy", found[0].Nazionalita);
+            }
+        }
+
+        [Fact]
+        public void TestsOfTheSelectedInterventionAreListedByDateAndName()
+        {
+            TestTree tree = new TestTree();
+            int v = Convert.ToInt32(tree.Scalar("INSERT INTO tblVeicoli (Targa, Marca, Modello, pathid) VALUES ('AB123CD', 'Fiat', 'Punto', 'p/1'); SELECT last_insert_rowid()"));
+            int i = Convert.ToInt32(tree.Scalar("INSERT INTO tblInterventi (idveicolo, Datains, idTipoIntervento, stato) VALUES (?, '2026-03-05 10:00:00', 1, 1); SELECT last_insert_rowid()", v));
+            tree.Scalar("INSERT INTO tblProve (DataProva, IDTipoProva, IDVeicolo, SchemaVersion, Esito, idIntervento, DataIns) VALUES (20260305, 1, ?, 1, 1, ?, '2026-03-05 10:30:00')", v, i);
+            File.WriteAllText(tree.Temp("data.xml"), File.ReadAllText(tree.Temp("data.xml")).Replace("idveicolo=\"\"", "idveicolo=\"" + v + "\"").Replace("targa=\"\"", "targa=\"AB123CD\""));
+            tree.Main("-t:10");
+            Variable._FormIniziale = "8";
+            using (Form_Main main = new Form_Main(""))
+            {
+                main.Show();
+                Application.DoEvents();
+                Form_Interventi interventions = (Form_Interventi)typeof(Form_Main).GetField("frmInterventi", Private).GetValue(main);
+                typeof(Form_Interventi).GetMethod("Form_Interventi_Activated", Private).Invoke(interventions, new object[] { null, EventArgs.Empty });
+                DataGridView tests = (DataGridView)typeof(Form_Interventi).GetField("data_prove", Private).GetValue(interventions);
+
+                Assert.Equal(1, tests.Rows.Count);
+                Assert.Equal(new DateTime(2026, 3, 5, 10, 30, 0), DateTime.Parse(tests.Rows[0].Cells[1].Value.ToString()));
+                Assert.Equal("Exhaust gas analysis", tests.Rows[0].Cells[2].Value);
+                Assert.True(Variable._lista_prove.ContainsKey(Path.Combine(tests.Rows[0].Cells[1].Value.ToString(), tests.Rows[0].Cells[2].Value.ToString())));
             }
         }
     }
