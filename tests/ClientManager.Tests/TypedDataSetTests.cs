@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ClientManager.DataS;
@@ -57,7 +58,7 @@ namespace ClientManager.Tests
             {
                 main.Show();
                 Application.DoEvents();
-                Form_Interventi interventions = (Form_Interventi)typeof(Form_Main).GetField("frmInterventi", Private).GetValue(main);
+                Form_Interventi interventions = main.MdiChildren.OfType<Form_Interventi>().Single(f => f.Visible);
                 typeof(Form_Interventi).GetMethod("Form_Interventi_Activated", Private).Invoke(interventions, new object[] { null, EventArgs.Empty });
                 DataGridView tests = (DataGridView)typeof(Form_Interventi).GetField("data_prove", Private).GetValue(interventions);
 
@@ -65,6 +66,33 @@ namespace ClientManager.Tests
                 Assert.Equal(new DateTime(2026, 3, 5, 10, 30, 0), DateTime.Parse(tests.Rows[0].Cells[1].Value.ToString()));
                 Assert.Equal("Exhaust gas analysis", tests.Rows[0].Cells[2].Value);
                 Assert.True(Variable._lista_prove.ContainsKey(Path.Combine(tests.Rows[0].Cells[1].Value.ToString(), tests.Rows[0].Cells[2].Value.ToString())));
+            }
+        }
+
+        [Fact]
+        public void MaintenanceOfTheInterventionIsListedWithItsRows()
+        {
+            TestTree tree = new TestTree();
+            int v = Convert.ToInt32(tree.Scalar("INSERT INTO tblVeicoli (Targa, Marca, Modello, pathid) VALUES ('AB123CD', 'Fiat', 'Punto', 'p/1'); SELECT last_insert_rowid()"));
+            int i = Convert.ToInt32(tree.Scalar("INSERT INTO tblInterventi (idveicolo, Datains, idTipoIntervento, stato) VALUES (?, datetime('now','localtime'), 1, 1); SELECT last_insert_rowid()", v));
+            File.WriteAllText(tree.Temp("data.xml"), File.ReadAllText(tree.Temp("data.xml")).Replace("idveicolo=\"\"", "idveicolo=\"" + v + "\"").Replace("idintervento=\"\"", "idintervento=\"" + i + "\"").Replace("targa=\"\"", "targa=\"AB123CD\""));
+            File.WriteAllText(tree.Temp("manut.xml"), "<root><choice desc=\"Service\" /><intervals desc=\"Yearly\" /><params id=\"1\" desc=\"Oil change\" stato=\"1\" /><params id=\"2\" desc=\"Filter\" stato=\"2\" /></root>");
+            tree.Main("-t:6", "-f:manut.xml");
+            Variable._FormIniziale = "8";
+            using (Form_Main main = new Form_Main(""))
+            {
+                main.Show();
+                Application.DoEvents();
+                Form_Interventi interventions = main.MdiChildren.OfType<Form_Interventi>().Single(f => f.Visible);
+                typeof(Form_Interventi).GetMethod("Form_Interventi_Activated", Private).Invoke(interventions, new object[] { null, EventArgs.Empty });
+                typeof(Form_Interventi).GetMethod("CaricaHeadManutenzione", Private, null, Type.EmptyTypes, null).Invoke(interventions, null);
+
+                DataGridView heads = (DataGridView)typeof(Form_Interventi).GetField("data_manutenzione", Private).GetValue(interventions);
+                DataGridView rows = (DataGridView)typeof(Form_Interventi).GetField("data_dettaglio_manutenzione", Private).GetValue(interventions);
+                Assert.Equal("Yearly", heads.Rows[0].Cells[2].Value);
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal("Oil change", rows.Rows[0].Cells[1].Value);
+                Assert.Equal("KO", rows.Rows[1].Cells[2].Value);
             }
         }
     }
