@@ -240,6 +240,30 @@ namespace TGResize3.Controls
     public class TGR3Combobox : ComboBox, IStateColors
     {
         public TGR3Combobox() { StateColors.Attach(this); }
+
+        /// <summary>
+        /// The forms set owner-draw and draw nothing themselves: items are drawn here, the box in the
+        /// control's colours, the list in the normal ones and its highlighted item in the focus ones.
+        /// </summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            bool box = (e.State & DrawItemState.ComboBoxEdit) != 0, high = !box && (e.State & DrawItemState.Selected) != 0;
+            bool focus = !FocusBackColor.IsEmpty && FocusBackColor != FocusForeColor;
+            Color back = box || NormalBackColor.IsEmpty ? BackColor : NormalBackColor;
+            Color fore = box || NormalForeColor.IsEmpty ? ForeColor : NormalForeColor;
+            if (high)
+            {
+                back = focus ? FocusBackColor : SystemColors.Highlight;
+                fore = focus ? FocusForeColor : SystemColors.HighlightText;
+            }
+            using (SolidBrush b = new SolidBrush(back))
+                e.Graphics.FillRectangle(b, e.Bounds);
+            if (e.Index >= 0 && e.Index < Items.Count)
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), Font, e.Bounds, fore,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            base.OnDrawItem(e);
+        }
+
         public Color NormalBackColor { get; set; }
         public Color NormalForeColor { get; set; }
         public Color FocusBackColor { get; set; }

@@ -1,7 +1,14 @@
 // Stand-in for TGResize3.Controls.TGR3DataGridView and its row types RigaGView, RigaGViewClienti,
-// RigaGViewVeicoli (outside UI sizing library TGResize3): a DataGridView with a hidden key column at
-// cell 0, text and image columns, and row/title/image events raised from its own mouse events.
+// RigaGViewVeicoli (outside UI sizing library TGResize3): a DataGridView with a hidden key column,
+// text and image columns, and row/title/image events raised from its own mouse events.
+// Column positions, as the forms read cells by index: rows added by hand (Rows.Add) take the columns
+// in the order they were added, the key at cell 0. When a list of rows is bound, the columns without
+// a row property (image columns) come first, then the bound ones in the order of the row type's
+// properties (Key, Value1, Value2, ...): e.g. Form_Clienti reads the key at cell 2, after its two
+// image columns, and Form_Ricerca's company layout reads Value5 at cell 5 although it added Value8
+// third.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -54,11 +61,13 @@ namespace TGResize3.Controls
             }
         }
 
+        private const string KeyColumn = "Private_Column_Key";
+
         /// <summary>Hidden key column at cell 0, bound to the row's Key.</summary>
         public void AddKeyColumn()
         {
             DataGridViewTextBoxColumn c = new DataGridViewTextBoxColumn();
-            c.Name = "Key";
+            c.Name = KeyColumn;
             c.DataPropertyName = "Key";
             c.Visible = false;
             c.SortMode = DataGridViewColumnSortMode.NotSortable;
@@ -121,9 +130,39 @@ namespace TGResize3.Controls
 
         private string KeyOf(int rowIndex)
         {
-            if (rowIndex < 0 || rowIndex >= Rows.Count || ColumnCount == 0)
+            if (rowIndex < 0 || rowIndex >= Rows.Count || !Columns.Contains(KeyColumn))
                 return string.Empty;
-            return Convert.ToString(Rows[rowIndex].Cells[0].Value);
+            return Convert.ToString(Rows[rowIndex].Cells[KeyColumn].Value);
+        }
+
+        /// <summary>Before a list is bound: unbound columns first, then the bound ones in the row type's property order.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            PropertyDescriptorCollection props = DataSource == null ? null : ListBindingHelper.GetListItemProperties(DataSource);
+            if (props != null && ColumnCount > 1)
+            {
+                DataGridViewColumn[] cols = new DataGridViewColumn[ColumnCount];
+                Columns.CopyTo(cols, 0);
+                int[] place = new int[cols.Length];
+                bool inOrder = true;
+                for (int i = 0; i < cols.Length; i++)
+                {
+                    PropertyDescriptor p = string.IsNullOrEmpty(cols[i].DataPropertyName) ? null : props.Find(cols[i].DataPropertyName, false);
+                    place[i] = (p == null ? -1 : props.IndexOf(p)) * cols.Length + i;
+                    inOrder &= i == 0 || place[i] > place[i - 1];
+                }
+                if (!inOrder)
+                {
+                    // On screen the columns stay in the order they were added.
+                    DataGridViewColumn[] shown = (DataGridViewColumn[])cols.Clone();
+                    Array.Sort(place, cols);
+                    Columns.Clear();
+                    Columns.AddRange(cols);
+                    for (int i = 0; i < shown.Length; i++)
+                        shown[i].DisplayIndex = i;
+                }
+            }
+            base.OnDataSourceChanged(e);
         }
 
         private bool IsImageColumn(int columnIndex)
@@ -216,7 +255,7 @@ namespace TGResize3.Controls
         }
     }
 
-    /// <summary>A grid row: Key (cell 0) and Value1..Value8, bound by DataPropertyName.</summary>
+    /// <summary>A grid row: Key and Value1..Value8, bound by DataPropertyName.</summary>
     public class RigaGView
     {
         public RigaGView(string key, string value1, string value2, string value3, string value4,
@@ -238,28 +277,56 @@ namespace TGResize3.Controls
         public string Value8 { get; set; }
 
         /// <summary>Value of the property of that name ("" if there is none).</summary>
-        public object GetValueByName(string propertyName)
+        public object GetValueByName(string propertyName) { return ValueOf(this, propertyName); }
+
+        /// <summary>Value of the row's property of that name ("" if there is none).</summary>
+        internal static object ValueOf(object row, string propertyName)
         {
-            System.Reflection.PropertyInfo p = GetType().GetProperty(propertyName);
-            object v = p == null ? null : p.GetValue(this, null);
+            System.Reflection.PropertyInfo p = row.GetType().GetProperty(propertyName ?? "");
+            object v = p == null ? null : p.GetValue(row, null);
             return v ?? string.Empty;
         }
     }
 
     /// <summary>
-    /// Customer row: the six values are Value1..Value6 in the order the customer form passes them
-    /// (surname, name, company, address, city, province); it has no key of its own.
+    /// Customer row: the key (idCliente) and the five values the grid shows (surname, name, company,
+    /// address, city), as Form_Clienti passes the first six fields of its customer table.
     /// </summary>
-    public class RigaGViewClienti : RigaGView
+    public class RigaGViewClienti
     {
-        public RigaGViewClienti(string value1, string value2, string value3, string value4, string value5, string value6)
-            : base(string.Empty, value1, value2, value3, value4, value5, value6, string.Empty, string.Empty) { }
+        public RigaGViewClienti(string key, string value1, string value2, string value3, string value4, string value5)
+        {
+            Key = key; Value1 = value1; Value2 = value2; Value3 = value3; Value4 = value4; Value5 = value5;
+        }
+
+        public string Key { get; set; }
+        public string Value1 { get; set; }
+        public string Value2 { get; set; }
+        public string Value3 { get; set; }
+        public string Value4 { get; set; }
+        public string Value5 { get; set; }
+
+        public object GetValueByName(string propertyName) { return RigaGView.ValueOf(this, propertyName); }
     }
 
-    /// <summary>Vehicle row: the six values are Value1..Value6 (plate, VIN, …); it has no key of its own.</summary>
-    public class RigaGViewVeicoli : RigaGView
+    /// <summary>
+    /// Vehicle row: the key (idVeicolo) and the five values (plate, VIN, brand, model shown, model),
+    /// as Form_Veicoli passes them.
+    /// </summary>
+    public class RigaGViewVeicoli
     {
-        public RigaGViewVeicoli(string value1, string value2, string value3, string value4, string value5, string value6)
-            : base(string.Empty, value1, value2, value3, value4, value5, value6, string.Empty, string.Empty) { }
+        public RigaGViewVeicoli(string key, string value1, string value2, string value3, string value4, string value5)
+        {
+            Key = key; Value1 = value1; Value2 = value2; Value3 = value3; Value4 = value4; Value5 = value5;
+        }
+
+        public string Key { get; set; }
+        public string Value1 { get; set; }
+        public string Value2 { get; set; }
+        public string Value3 { get; set; }
+        public string Value4 { get; set; }
+        public string Value5 { get; set; }
+
+        public object GetValueByName(string propertyName) { return RigaGView.ValueOf(this, propertyName); }
     }
 }
