@@ -163,6 +163,7 @@ namespace TGResize3.Controls
                 }
             }
             base.OnDataSourceChanged(e);
+            FillImageCells(0, Rows.Count);
         }
 
         private bool IsImageColumn(int columnIndex)

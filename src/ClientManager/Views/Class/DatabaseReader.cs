@@ -30,7 +30,7 @@ namespace ClientManager.Views.Class
             // The temp folder is found the same way, from the folder of the "FileStampaGenerale"
             // setting under the temp data folder, with "Template\" added. The result always ends
             // with a backslash.
-            sRunningTemplateDestPath = sRunningTemplateDestPath.Remove(sRunningTemplateDestPath.LastIndexOf(@"\")) + @"\Template\";
+            sRunningTemplateDestPath = Path.GetDirectoryName(sRunningTemplateDestPath) + @"\Template\";
             if (Directory.Exists(sRunningTemplateDestPath))
             {
                 // The whole destination tree is removed first because File.Copy below is called
