@@ -116,6 +116,14 @@ namespace TGResize3.Controls
             base.OnMouseLeave(e);
         }
 
+        /// <summary>A dialog opened by the click takes the mouse without a leave: the hover colours go once the mouse is elsewhere.</summary>
+        protected override void OnClick(System.EventArgs e)
+        {
+            base.OnClick(e);
+            if (!IsDisposed && !ClientRectangle.Contains(PointToClient(MousePosition)))
+                OnMouseLeave(e);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

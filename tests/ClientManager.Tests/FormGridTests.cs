@@ -27,6 +27,15 @@ namespace ClientManager.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A wrong cell read ends in an error message: it is closed, so the test fails instead of waiting.</summary>
+        private static Timer MessageCloser()
+        {
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += delegate { foreach (Form_Message m in Application.OpenForms.OfType<Form_Message>().ToArray()) m.DialogResult = DialogResult.OK; };
+            t.Start();
+            return t;
+        }
+
         private static TGR3DataGridView Grid(Form form)
         {
             return (TGR3DataGridView)form.GetType().GetField("dgrid", Private).GetValue(form);
@@ -65,6 +74,7 @@ namespace ClientManager.Tests
             tree.Scalar("INSERT INTO tblClienti (idCliente, Cognome, Nome) VALUES (3, 'Bianchi', 'Anna')");
             tree.Scalar("INSERT INTO tblClienti (idCliente, Cognome, Nome) VALUES (4, 'Rossi', 'Mario')");
             using (Form_Main main = MainModesTests.OpenMain(tree, "2"))
+            using (MessageCloser())
             {
                 MainModesTests.Click(main, "btn_Clienti_Click");
                 Form_Clienti clienti = main.MdiChildren.OfType<Form_Clienti>().Single();
@@ -79,6 +89,49 @@ namespace ClientManager.Tests
                 Assert.Equal("4", key);
                 Assert.Contains(main.MdiChildren, f => f is Form_NuovoCliente && f.Visible);
                 Assert.Equal("Mario", Variable._HTCliente["Nome"]);
+            }
+        }
+
+        [Fact]
+        public void SearchByCompanySelectsTheClickedVehicle()
+        {
+            TestTree tree = new TestTree();
+            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, \"Ragione Sociale\") VALUES ('Rossi', 'Mario', 'Officina Rossi')");
+            tree.Scalar("INSERT INTO tblVeicoli (idVeicolo, Marca, Modello, Targa, idCliente) VALUES (7, 'Volkswagen', 'Golf', 'AB123CD', 1)");
+            using (Form_Main main = MainModesTests.OpenMain(tree, "2"))
+            using (MessageCloser())
+            {
+                Form_Ricerca ricerca = (Form_Ricerca)typeof(Form_Main).GetField("frmRicerca", Private).GetValue(main);
+                ((RadioButton)typeof(Form_Ricerca).GetField("radio_azienda", Private).GetValue(ricerca)).Checked = true;
+                MainModesTests.Click(ricerca, "btn_find_2_Click");
+                TGR3DataGridView grid = Grid(ricerca);
+
+                ClickCell(grid, "colonna1", 0);
+
+                Assert.Equal("7", Variable.rif_idveicolo);
+                Assert.Equal("Golf", Variable._HTModello["model"]);
+            }
+        }
+
+        [Fact]
+        public void ClickOnACustomerTitleSortsByIt_AgainReverses()
+        {
+            TestTree tree = new TestTree();
+            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome) VALUES ('Bianchi', 'Mario')");
+            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome) VALUES ('Rossi', 'Anna')");
+            using (Form_Main main = MainModesTests.OpenMain(tree, "2"))
+            {
+                MainModesTests.Click(main, "btn_Clienti_Click");
+                Form_Clienti clienti = main.MdiChildren.OfType<Form_Clienti>().Single();
+                MainModesTests.Click(clienti, "btn_Cerca_Click_1");
+                TGR3DataGridView grid = Grid(clienti);
+                Func<string[]> names = () => grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colonna2"].Value).ToArray();
+                Assert.Equal(new[] { "Mario", "Anna" }, names());
+
+                ClickCell(grid, "colonna2", -1);
+                Assert.Equal(new[] { "Anna", "Mario" }, names());
+                ClickCell(grid, "colonna2", -1);
+                Assert.Equal(new[] { "Mario", "Anna" }, names());
             }
         }
 
