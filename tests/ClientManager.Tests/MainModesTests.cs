@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,18 +52,18 @@ namespace ClientManager.Tests
         }
 
         [Fact]
-        public void CustomersButtonOpensTheCustomersFilledFromTheDatabase()
+        public void InterventionsButtonOpensTheVehicleInterventions()
         {
             TestTree tree = new TestTree();
-            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, Citta) VALUES ('Rossi', 'Mario', 'Milano')");
+            tree.Scalar("INSERT INTO tblVeicoli (idVeicolo, Marca, Modello, Targa, pathid) VALUES (3, 'Fiat', 'Panda', 'CD456EF', '9')");
+            tree.Scalar("INSERT INTO tblInterventi (idIntervento, idveicolo, Datains, km, idTipoIntervento, stato) VALUES (5, 3, datetime('now'), '100', 1, 1)");
+            File.WriteAllText(tree.Temp("data.xml"), "<root><vehicles id=\"9\" category=\"\" brand=\"Fiat\" model=\"Panda\" motor=\"\" motorcode=\"\" silhouette=\"\" period=\"\" targa=\"CD456EF\" telaio=\"\" data_immatricolazione=\"\" idcliente=\"0\" idveicolo=\"3\" kilometri=\"\" idintervento=\"\" nazione=\"\" pathid=\"9\" matrix_vehicle=\"0\" /></root>");
             using (Form_Main main = OpenMain(tree, "2"))
             {
-                Click(main, "btn_Clienti_Click");
-                Form_Clienti clienti = main.MdiChildren.OfType<Form_Clienti>().Single();
-                Assert.True(clienti.Visible);
-                Click(clienti, "btn_Cerca_Click_1");
-                DataGridView grid = (DataGridView)typeof(Form_Clienti).GetField("dgrid", Private).GetValue(clienti);
-                Assert.Equal("Rossi", grid.Rows[0].Cells["colonna1"].Value);
+                Click(main, "btn_Interventi_Click");
+                Form_Interventi interventi = main.MdiChildren.OfType<Form_Interventi>().Single(f => f.Visible);
+                DataGridView list = (DataGridView)typeof(Form_Interventi).GetField("data_elenco", Private).GetValue(interventi);
+                Assert.Equal("5", list.Rows[0].Cells[1].Value);
             }
         }
 
