@@ -18,6 +18,8 @@ namespace ClientManager.Tests
         internal static Form_Main OpenMain(TestTree tree, string mode)
         {
             tree.Main("-t:10");
+            // The vehicle and customer a grid click picked stay in these statics within one process.
+            Variable.rif_idveicolo = Variable.rif_idcliente = Variable.rif_targa = "";
             Variable._FormIniziale = mode;
             Form_Main main = new Form_Main("");
             main.Show();
