@@ -240,6 +240,23 @@ namespace TGResize3.Controls
     public class TGR3Combobox : ComboBox, IStateColors
     {
         public TGR3Combobox() { StateColors.Attach(this); }
+
+        /// <summary>
+        /// Owner-drawn lists (DrawMode set by the form, no DrawItem handler of its own) draw each item's
+        /// text; the item under the selection in the list gets the highlight colours.
+        /// </summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            base.OnDrawItem(e);
+            if (e.Index < 0 || e.Index >= Items.Count)
+                return;
+            bool evidenza = (e.State & DrawItemState.Selected) != 0 && (e.State & DrawItemState.ComboBoxEdit) == 0;
+            using (SolidBrush b = new SolidBrush(evidenza ? SystemColors.Highlight : BackColor))
+                e.Graphics.FillRectangle(b, e.Bounds);
+            TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), Font, e.Bounds,
+                evidenza ? SystemColors.HighlightText : ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+        }
+
         public Color NormalBackColor { get; set; }
         public Color NormalForeColor { get; set; }
         public Color FocusBackColor { get; set; }

@@ -930,7 +930,7 @@ namespace ClientManager.Views.InputDialogs
 				Form_Backup.progressione(sender, 85);
 				string bRAND_InstallDir_Bin = Program.brandVariable.BRAND_InstallDir_Bin;
 				// This takes the same last path segment, uppercased: "...\Bin" gives "BIN".
-				string text4 = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf("\\") + 1).ToUpper();
+				string text4 = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf(Path.DirectorySeparatorChar) + 1).ToUpper();
 				string frmMainSe_versione = Variable._versione;
 				string text5 = "";
 				XmlDocument xmlDocument = new XmlDocument();
@@ -1353,9 +1353,9 @@ namespace ClientManager.Views.InputDialogs
 		private int analisiDatiRestore(string dirtemp)
 		{
 			string bRAND_InstallDir_Bin = Program.brandVariable.BRAND_InstallDir_Bin;
-			// "C:\Prog\Bin" gives "Bin". A path with no backslash is kept whole, because
+			// "C:\Prog\Bin" gives "Bin". A path with no separator is kept whole, because
 			// LastIndexOf returns -1.
-			string text = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf('\\') + 1);
+			string text = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 			string frmMainSe_versione = Variable._versione;
 			string[] array = this.IO.LeggiParametri(dirtemp);
 			string text2 = array[0];

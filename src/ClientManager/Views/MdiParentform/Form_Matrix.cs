@@ -45,7 +45,7 @@ namespace ClientManager.Views.MdiParentform
         /// </summary>
         private Dictionary<string, int> targaIDVeicolo = new Dictionary<string, int>();
         /// <summary>
-        /// Plate to detail rows; fields 0, 1, 2, 4 and 5 are shown as brand, model, engine, code
+        /// Plate to detail rows; fields 0, 1, 2, 3 and 5 are shown as brand, model, engine, code
         /// and period.
         /// </summary>
         private Dictionary<string, List<string[]>> targaVeicolo = new Dictionary<string, List<string[]>>();
@@ -769,7 +769,7 @@ namespace ClientManager.Views.MdiParentform
                     btn_view.Visible = false;
                     _sessione_selezionata = "";
                 }
-                // Row fields 0, 1, 2, 4 and 5 fill the labels. With several rows the last one's
+                // Row fields 0, 1, 2, 3 and 5 fill the labels. With several rows the last one's
                 // values remain on screen.
                 for (int i = 0; i < arrataux.Count; i++)
                 {
@@ -777,7 +777,7 @@ namespace ClientManager.Views.MdiParentform
                     label_value_marca.Text = s[0];
                     label_value_modello.Text = s[1];
                     label_value_motore.Text = s[2];
-                    label_value_codice.Text = s[4];
+                    label_value_codice.Text = s[3];
                     label_value_periodo.Text = s[5];
                 }
 
