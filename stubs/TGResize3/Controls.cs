@@ -12,7 +12,24 @@ namespace TGResize3.Controls
 
     public class TGR3GroupBox : GroupBox { }
 
-    public class TGR3ListView : ListView { }
+    public class TGR3ListView : ListView
+    {
+        /// <summary>
+        /// A click on a row's first column selects the row, as the Windows list does on its icon; Mono's
+        /// list selects only on the first column's text, so a row whose first column is an icon alone
+        /// could not be picked.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            ListViewItem item = View == View.Details && e.Button == MouseButtons.Left && Columns.Count > 0 && e.X < Columns[0].Width ? GetItemAt(e.X, e.Y) : null;
+            if (item != null && !item.Selected)
+            {
+                SelectedItems.Clear();
+                item.Selected = true;
+            }
+            base.OnMouseDown(e);
+        }
+    }
 
     internal static class Border
     {
@@ -243,18 +260,19 @@ namespace TGResize3.Controls
 
         /// <summary>
         /// Owner-drawn lists (DrawMode set by the form, no DrawItem handler of its own) draw each item's
-        /// text; the item under the selection in the list gets the highlight colours.
+        /// text: the box in the control's colours, the list in the window colours with the selection highlighted.
         /// </summary>
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             base.OnDrawItem(e);
             if (e.Index < 0 || e.Index >= Items.Count)
                 return;
-            bool evidenza = (e.State & DrawItemState.Selected) != 0 && (e.State & DrawItemState.ComboBoxEdit) == 0;
-            using (SolidBrush b = new SolidBrush(evidenza ? SystemColors.Highlight : BackColor))
+            bool edit = (e.State & DrawItemState.ComboBoxEdit) != 0;
+            bool evidenza = !edit && (e.State & DrawItemState.Selected) != 0;
+            using (SolidBrush b = new SolidBrush(edit ? BackColor : evidenza ? SystemColors.Highlight : SystemColors.Window))
                 e.Graphics.FillRectangle(b, e.Bounds);
             TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), Font, e.Bounds,
-                evidenza ? SystemColors.HighlightText : ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+                edit ? ForeColor : evidenza ? SystemColors.HighlightText : SystemColors.WindowText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
 
         public Color NormalBackColor { get; set; }
