@@ -12,7 +12,24 @@ namespace TGResize3.Controls
 
     public class TGR3GroupBox : GroupBox { }
 
-    public class TGR3ListView : ListView { }
+    public class TGR3ListView : ListView
+    {
+        /// <summary>
+        /// A click on a row's first column selects the row, as the Windows list does on its icon; Mono's
+        /// list selects only on the first column's text, so a row whose first column is an icon alone
+        /// could not be picked.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            ListViewItem item = View == View.Details && e.Button == MouseButtons.Left && Columns.Count > 0 && e.X < Columns[0].Width ? GetItemAt(e.X, e.Y) : null;
+            if (item != null && !item.Selected)
+            {
+                SelectedItems.Clear();
+                item.Selected = true;
+            }
+            base.OnMouseDown(e);
+        }
+    }
 
     internal static class Border
     {
