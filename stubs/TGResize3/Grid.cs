@@ -38,6 +38,29 @@ namespace TGResize3.Controls
             AutoGenerateColumns = false;
         }
 
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new RowCollection(this);
+        }
+
+        /// <summary>
+        /// As in .NET, values beyond the grid's columns are left out (Mono would add cells for them
+        /// and throw): some forms add the same row to a wider and a narrower grid.
+        /// </summary>
+        private class RowCollection : DataGridViewRowCollection
+        {
+            private readonly DataGridView grid;
+
+            public RowCollection(DataGridView grid) : base(grid) { this.grid = grid; }
+
+            public override int Add(params object[] values)
+            {
+                if (values != null && values.Length > grid.Columns.Count)
+                    Array.Resize(ref values, grid.Columns.Count);
+                return base.Add(values);
+            }
+        }
+
         /// <summary>DataPropertyName the caller sorts on ("" until SetOrder is called).</summary>
         public string Value_Ordered { get { return valueOrdered; } }
         public OrderDirection Direction_Ordered { get { return directionOrdered; } }
@@ -171,13 +194,20 @@ namespace TGResize3.Controls
             base.OnCellMouseClick(e);
             if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
-            if (IsImageColumn(e.ColumnIndex))
+            string name = Columns[e.ColumnIndex].Name, key = KeyOf(e.RowIndex);
+            bool image = IsImageColumn(e.ColumnIndex);
+            // Raised once the click is handled: a handler that removes the clicked row would
+            // otherwise make the rest of Mono's click handling read a row that is gone.
+            BeginInvoke((MethodInvoker)delegate
             {
-                if (ImageButtonClick != null)
-                    ImageButtonClick(Columns[e.ColumnIndex].Name, KeyOf(e.RowIndex));
-            }
-            else if (RowSelect != null)
-                RowSelect(KeyOf(e.RowIndex));
+                if (image)
+                {
+                    if (ImageButtonClick != null)
+                        ImageButtonClick(name, key);
+                }
+                else if (RowSelect != null)
+                    RowSelect(key);
+            });
         }
 
         protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e)

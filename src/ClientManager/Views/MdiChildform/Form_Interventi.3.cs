@@ -141,9 +141,9 @@ namespace ClientManager.Views.MdiChildform
                     // Riempio le righe
                     for (int i = 0; i < DS.tblProve.Rows.Count; i++)
                     {
-                        // Cells are the key (row index), then the description (ItemArray[2]), then
-                        // the type id (ItemArray[1]). Later code reads cells 1 and 2 by position.
-                        data_prove.Rows.Add(i.ToString(), DS.tblProve.Rows[i].ItemArray[2].ToString(), DS.tblProve.Rows[i].ItemArray[1].ToString());
+                        // Cells are the key (row index), then the date (ItemArray[3]), then the
+                        // description (ItemArray[2]): cells 1 and 2 rebuild the _lista_prove key.
+                        data_prove.Rows.Add(i.ToString(), DS.tblProve.Rows[i].ItemArray[3].ToString(), DS.tblProve.Rows[i].ItemArray[2].ToString());
                     }
                     // Evito l'effetto rosso è come se selezionassi la prima riga
                     data_prove.Rows[0].Selected = true;
@@ -171,7 +171,7 @@ namespace ClientManager.Views.MdiChildform
                 data_prove.Rows.Clear();
                 for (int i = 0; i < DS.tblProve.Rows.Count; i++)
                 {
-                    data_prove.Rows.Add(i.ToString(), DS.tblProve.Rows[i].ItemArray[2].ToString(), DS.tblProve.Rows[i].ItemArray[1].ToString());
+                    data_prove.Rows.Add(i.ToString(), DS.tblProve.Rows[i].ItemArray[3].ToString(), DS.tblProve.Rows[i].ItemArray[2].ToString());
                 }
             }
             catch (Exception e)
