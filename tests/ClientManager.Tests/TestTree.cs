@@ -33,6 +33,23 @@ namespace ClientManager.Tests
         public void Main(params string[] args)
         {
             typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
+            // Program.Main ends with Application.Exit and ExitThread: under Mono each quit they post
+            // would end a later modal dialog at once. Short message loops take them, one each.
+            while (TakeQuit()) { }
+        }
+
+        /// <summary>Runs a message loop for 50 ms; true when a pending quit ended it sooner.</summary>
+        static bool TakeQuit()
+        {
+            bool timedOut = false;
+            System.Windows.Forms.ApplicationContext loop = new System.Windows.Forms.ApplicationContext();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate { timer.Stop(); timedOut = true; loop.ExitThread(); };
+                timer.Start();
+                System.Windows.Forms.Application.Run(loop);
+            }
+            return !timedOut;
         }
 
         /// <summary>Runs ClientManager.exe as its own process in this tree; returns its exit code.</summary>
