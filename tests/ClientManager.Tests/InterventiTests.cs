@@ -161,6 +161,30 @@ namespace ClientManager.Tests
         }
 
         [Fact]
+        public void MaintenanceSavedByTheInstrumentShowsWithItsDetailAndIsDeleted()
+        {
+            TestTree tree = Vehicle("1");
+            Intervention(tree, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            File.WriteAllText(tree.Temp("manut.xml"), "<root><choice desc=\"Service A\" /><intervals desc=\"30000 km\" />"
+                + "<params desc=\"Engine oil\" id=\"1.1\" stato=\"1\" /><params desc=\"Air filter\" id=\"1.2\" stato=\"2\" /></root>");
+            tree.Main("-t:6", "-f:manut.xml");
+            Assert.Equal("0", tree.StatusError());
+            Form_Main main = Main("8");
+            {
+                Form_Interventi fi = Child<Form_Interventi>(main);
+                Call(fi, "OnRowSelect_interventi", "0");
+                Assert.Equal("30000 km", Field<TGR3DataGridView>(fi, "data_manutenzione").Rows[0].Cells[2].Value);
+                Assert.Equal(new[] { "Engine oil|OK", "Air filter|KO" }, Field<TGR3DataGridView>(fi, "data_dettaglio_manutenzione").Rows
+                    .Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + "|" + r.Cells[2].Value));
+
+                AnswerOk<Form_MessageYesNo>();
+                Call(fi, "OnImageButtonManutenzioneClick", "elimina", "0");
+                Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblHeadManutenzioni"));
+                Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblManutenzione"));
+            }
+        }
+
+        [Fact]
         public void APartIsAddedAndDeleted()
         {
             TestTree tree = Vehicle("1");

@@ -836,7 +836,7 @@ namespace ClientManager.Views.MdiChildform
                     oleDbCommand = new OleDbCommand(text3, Variable.GlobalConnection);
                     // This lookup uses the job and vehicle ids from Variable, not the job selected
                     // in the grid, and only the first header found is used for the details.
-                    oleDbCommand.Parameters.AddWithValue("?", Convert.ToString(Variable._HTModello["idIntervento"]));
+                    oleDbCommand.Parameters.AddWithValue("?", Convert.ToString(Variable._HTModello["idintervento"]));
                     oleDbCommand.Parameters.AddWithValue("?", Convert.ToString(Variable._HTModello["idveicolo"]));
                     oleDbDataReader = oleDbCommand.ExecuteReader();
                     List<string> list2 = new List<string>();
