@@ -230,6 +230,48 @@ namespace ClientManager.Tests
         }
 
         [Fact]
+        public void ANewInterventionFromTheMainButtonIsLinkedToTheVehicleWithoutWritingTheDataFile()
+        {
+            TestTree tree = Vehicle("1");
+            Intervention(tree, "2026-01-10 09:00:00");
+            string xml = File.ReadAllText(tree.Temp("data.xml"));
+            Form_Main main = Main("2");
+            Call(main, "btn_Interventi_Click");
+            Form_Interventi fi = Child<Form_Interventi>(main);
+            Call(fi, "btn_new1_Click");
+            Call(Field<Form_AperturaIntervento>(fi, "frmAI"), "btn_Modifica_Click");
+            Assert.Equal(2L, tree.Scalar("SELECT COUNT(*) FROM tblInterventi"));
+            Assert.Equal("2", tree.Scalar("SELECT idIntervento FROM tblVeicoli").ToString());
+            Assert.Equal(xml, File.ReadAllText(tree.Temp("data.xml")));
+        }
+
+        [Fact]
+        public void TheTestTypeChoosesTheDetailView()
+        {
+            TestTree tree = Vehicle("1");
+            Intervention(tree, "2026-01-10 09:00:00");
+            tree.Scalar("INSERT INTO tblTraduzioni (IDTraduzione, LCID, Descrizione) VALUES (90, 2057, 'OBD matrix')");
+            tree.Scalar("INSERT INTO tblTipoProva (IDTipoProva, Descrizione, tp_gruppo, IDTraduzione) VALUES (111, 'OBD matrix', 0, 90)");
+            tree.Scalar("INSERT INTO tblProve (IDTipoProva, IDVeicolo, idIntervento, DataIns) VALUES (111, 1, 1, '2026-01-10 10:00:00'), (1, 1, 1, '2026-01-10 12:00:00')");
+            tree.Scalar("INSERT INTO tblDati (IDProva, IDTipoDato, IDTipoUnitaMisura, Valore, Esito) VALUES (1, 1, 5, 'S42', 0), (2, 1, 1, '0.1', 1)");
+            Form_Main main = Main("8");
+            Form_Interventi fi = Child<Form_Interventi>(main);
+            fi.SetTabIndex(1);
+            TGR3DataGridView tests = Field<TGR3DataGridView>(fi, "data_prove");
+            Func<string, bool> matrix = test =>
+            {
+                DataGridViewRow row = tests.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == test);
+                tests.ClearSelection();
+                row.Selected = true;
+                Call(fi, "OnRowSelect_data_prove", row.Cells[0].Value);
+                return Field<Control>(fi, "panelMatrix").Visible;
+            };
+            Assert.True(matrix("OBD matrix"));
+            Assert.False(matrix("Exhaust gas analysis"));
+            Assert.Equal("0.1", Field<TGR3DataGridView>(fi, "data_dettaglio_prove").Rows[0].Cells[3].Value);
+        }
+
+        [Fact]
         public void CancellingTheNewInterventionOfAnInstrumentWritesCancelAndSavesNothing()
         {
             TestTree tree = Vehicle();

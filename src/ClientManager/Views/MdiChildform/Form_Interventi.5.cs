@@ -273,8 +273,8 @@ namespace ClientManager.Views.MdiChildform
                 this.data_oscillo.Rows[0].Selected = true;
 
                 // The description field selects the layout: "111" gives the fault-matrix view,
-                // "26" the recorder view only when the first detail row's value (cell 3, after the
-                // key cell) ends with the recorder file extension.
+                // "26" the recorder view only when the first detail row's third cell ends with the
+                // recorder file extension.
                 switch ((_descrProva))
                 {
                     case "111":
@@ -285,7 +285,7 @@ namespace ClientManager.Views.MdiChildform
 
                         break;
                     case "26":
-                        if ((data_dettaglio_prove.SelectedRows[0].Cells[3].Value.ToString().EndsWith(ESTENSIONE_PROVE_OSCILLOUNI)))
+                        if ((data_dettaglio_prove.SelectedRows[0].Cells[2].Value.ToString().EndsWith(ESTENSIONE_PROVE_OSCILLOUNI)))
                         {
                             this.data_oscillo.Tag = TipoProvaStyle.oscillo;
                             VisibleDettaglioOBDMatrix(false);
