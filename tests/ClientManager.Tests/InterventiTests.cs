@@ -272,6 +272,20 @@ namespace ClientManager.Tests
         }
 
         [Fact]
+        public void ASelfDiagnosisTestShowsItsTextsInTheDetail()
+        {
+            TestTree tree = Vehicle("1");
+            Intervention(tree, "2026-01-10 09:00:00");
+            tree.Scalar("INSERT INTO tblProve (IDTipoProva, IDVeicolo, idIntervento, DataIns) VALUES (7, 1, 1, '2026-01-10 10:00:00')");
+            tree.Scalar("INSERT INTO tblDati (IDProva, IDTipoDato, IDTipoUnitaMisura, Valore, Esito, DatoTesto) VALUES (1, 1, 5, 'P0300', 2, 'Misfire')");
+            Form_Main main = Main("8");
+            Form_Interventi fi = Child<Form_Interventi>(main);
+            fi.SetTabIndex(1);
+            DataGridViewRow row = Field<TGR3DataGridView>(fi, "data_dettaglio_prove").Rows[0];
+            Assert.Equal("Misfire|P0300|KO", row.Cells[1].Value + "|" + row.Cells[3].Value + "|" + row.Cells[6].Value);
+        }
+
+        [Fact]
         public void CancellingTheNewInterventionOfAnInstrumentWritesCancelAndSavesNothing()
         {
             TestTree tree = Vehicle();
