@@ -6,7 +6,30 @@ using System.Windows.Forms;
 namespace TGResize3.Controls
 {
     /// <summary>Base of every form of the program.</summary>
-    public class TGR3FormBase : Form { }
+    public class TGR3FormBase : Form
+    {
+        /// <summary>
+        /// As in .NET, closing an MDI child activates the one now on top (Mono does so only for
+        /// maximized children), so its Activated handler runs.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            Form parent = MdiParent;
+            base.OnFormClosed(e);
+            if (parent == null)
+                return;
+            foreach (Control c in parent.Controls)
+                if (c is MdiClient)
+                    foreach (Control child in c.Controls)
+                        if (child != this && child.Visible)
+                        {
+                            TGR3FormBase next = child as TGR3FormBase;
+                            if (next != null)
+                                next.OnActivated(System.EventArgs.Empty);
+                            return;
+                        }
+        }
+    }
 
     public class TGR3TableLayoutPanel : TableLayoutPanel { }
 

@@ -129,6 +129,8 @@ namespace ClientManager.Tests
                 Field<TextBox>(ai, "text_descrizione_3").DataBindings[0].WriteValue();
                 AnswerOk<Form_Message>();
                 Call(ai, "btn_Modifica_Click");
+                Application.DoEvents();
+                Assert.Equal("Closed", Field<TGR3DataGridView>(fi, "data_elenco").Rows[0].Cells[4].Value);
             }
             Assert.Equal(1L, tree.Scalar("SELECT COUNT(*) FROM tblInterventi"));
             Assert.Equal("oil changed", tree.Scalar("SELECT NoteProbRisolto FROM tblInterventi WHERE stato = 2"));
