@@ -6,7 +6,30 @@ using System.Windows.Forms;
 namespace TGResize3.Controls
 {
     /// <summary>Base of every form of the program.</summary>
-    public class TGR3FormBase : Form { }
+    public class TGR3FormBase : Form
+    {
+        /// <summary>
+        /// As in .NET, closing an MDI child activates the one now on top (Mono does so only for
+        /// maximized children), so its Activated handler runs.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            Form parent = MdiParent;
+            base.OnFormClosed(e);
+            if (parent == null)
+                return;
+            foreach (Control c in parent.Controls)
+                if (c is MdiClient)
+                    foreach (Control child in c.Controls)
+                        if (child != this && child.Visible)
+                        {
+                            TGR3FormBase next = child as TGR3FormBase;
+                            if (next != null)
+                                next.OnActivated(System.EventArgs.Empty);
+                            return;
+                        }
+        }
+    }
 
     public class TGR3TableLayoutPanel : TableLayoutPanel { }
 
@@ -295,6 +318,16 @@ namespace TGResize3.Controls
         public Color FocusForeColor { get; set; }
         public Color DisabledBackColor { get; set; }
         public Color DisabledForeColor { get; set; }
+
+        /// <summary>The forms set DrawMode OwnerDraw* without a DrawItem handler: the combo draws its own items.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds,
+                    (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor, TextFormatFlags.VerticalCenter);
+            base.OnDrawItem(e);
+        }
     }
 
     public class TGR3DateTimePicker : DateTimePicker, IStateColors
