@@ -8,9 +8,10 @@
 # names, else brand.xml next to the exe (out/bin). The start script therefore runs the program with
 #   CLIENTMANAGER_BRAND=<target>/brand.xml
 # Every brand folder in brand.xml is relative to that file, so the whole tree lives under <target>:
-#   conf/                      common config (CommonConfig.xml), ConfigurationWizard.xml
+#   conf/                      common config (CommonConfig.xml), ConfigurationWizard.xml, their report .xsl
 #   conf/clientmanager/        cm1tema.xml, layout files; trace.flag / tracedebug.flag switch the log on
 #   data/clientmanager/        basedati.mdb (SQLite, created from src/ClientManager/Database/basedati.sql)
+#   data/clientmanager/Print/  report stylesheets (src/ClientManager/Print)
 #   data/images/               brand images (src/ClientManager/Images/brand)
 #   temp/                      data.xml (vehicle handed over by the caller), status and report files
 #   log/  lang/
@@ -49,8 +50,13 @@ mkdir -p "$install_conf/clientmanager" "$install_data/clientmanager" "$install_d
 
 copy "$config/CommonConfig.xml" "$(key commonConfig)"
 copy "$config/ConfigurationWizard.xml" "$data_conf/ConfigurationWizard.xml"
+copy "$config/ConfigurationWizard.xsl" "$data_conf/ConfigurationWizard.xsl"
+copy "$config/CommonConfig.xsl" "$data_conf/CommonConfig.xsl"
 copy "$config/cm1tema.xml" "$install_conf/clientmanager/cm1tema.xml"
 copy "$config/data.xml" "$(key dataXml)"
+# The report stylesheets: the FileXSL* settings name them under <install data>/clientmanager.
+mkdir -p "$install_data/clientmanager/Print"
+cp -n "$root/src/ClientManager/Print/"*.xsl "$install_data/clientmanager/Print/"
 if [ -d "$root/src/ClientManager/Images/brand" ]; then
   cp -Rn "$root/src/ClientManager/Images/brand/." "$install_data/images/"
 fi

@@ -35,6 +35,26 @@ namespace ClientManager.Tests
             typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
         }
 
+        /// <summary>
+        /// Program.Main ends with Application.Exit and ExitThread, which under Mono leave quit messages queued
+        /// that end the next message loop of this thread at once. This runs empty loops until they are used up,
+        /// so that a later Application.Run or ShowDialog in this process runs.
+        /// </summary>
+        public static void UseUpQuitMessages()
+        {
+            bool timedOut = false;
+            while (!timedOut)
+            {
+                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    timer.Tick += (s, e) => { timedOut = true; form.Close(); };
+                    timer.Start();
+                    System.Windows.Forms.Application.Run(form);
+                }
+            }
+        }
+
         /// <summary>Runs ClientManager.exe as its own process in this tree; returns its exit code.</summary>
         public int Run(int timeoutMs, params string[] args)
         {

@@ -25,12 +25,12 @@ namespace ClientManager.Views.Class
             // trailing backslash. For example, ...\clientmanager\Print\Generale.xsl becomes
             // ...\clientmanager\Print\. The backslash matters because later lines swap this prefix
             // for the destination prefix.
-            sRunningTemplatePath = sRunningTemplatePath.Remove(sRunningTemplatePath.LastIndexOf(@"\")) + @"\";
+            sRunningTemplatePath = sRunningTemplatePath.Remove(sRunningTemplatePath.LastIndexOfAny(new[] { '\\', '/' })) + @"\";
             string sRunningTemplateDestPath = Path.Combine(Program.brandVariable.BRAND_DataDir_Temp, ConfigurationSettings.AppSettings["FileStampaGenerale"].ToString());
             // The temp folder is found the same way, from the folder of the "FileStampaGenerale"
             // setting under the temp data folder, with "Template\" added. The result always ends
             // with a backslash.
-            sRunningTemplateDestPath = sRunningTemplateDestPath.Remove(sRunningTemplateDestPath.LastIndexOf(@"\")) + @"\Template\";
+            sRunningTemplateDestPath = sRunningTemplateDestPath.Remove(sRunningTemplateDestPath.LastIndexOfAny(new[] { '\\', '/' })) + @"\Template\";
             if (Directory.Exists(sRunningTemplateDestPath))
             {
                 // The whole destination tree is removed first because File.Copy below is called

@@ -1,0 +1,139 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using ClientManager.Views.Class;
+using ClientManager.Views.InputDialogs;
+using ClientManager.Views.MdiParentform;
+using PelmeLin;
+using Xunit;
+
+namespace ClientManager.Tests
+{
+    /// <summary>The print preview (Form_Stampe), the operator choice (Form_Operatore) and the vehicle information before printing (Form_InfoVeicolo).</summary>
+    public class PrintFormTests
+    {
+        static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static string ProvaReport(TestTree tree)
+        {
+            tree.Scalar("INSERT INTO tblVeicoli (Targa, Marca) VALUES ('AB123CD', 'Fiat')");
+            tree.Scalar("INSERT INTO tblProve (DataProva, IDTipoProva, IDVeicolo, Esito) VALUES (20240516, 1, 1, 1)");
+            Assert.True(new InputOutput(Variable.myConn, "0").PreparaStampaProva("1", "0", "1", "2057"));
+            return tree.Temp("StampaProva.xml");
+        }
+
+        [Fact]
+        public void PreviewCopiesTheTemplatesAndPutsTheSelectedOperatorInTheReport()
+        {
+            TestTree tree = new TestTree();
+            tree.Main("-t:10");
+            string report = ProvaReport(tree);
+            using (Form_Stampe stampe = new Form_Stampe(report))
+            {
+                stampe.Show();
+                Application.DoEvents();
+                Call(stampe, "Form_Stampe_Activated");
+            }
+            Assert.True(File.Exists(Path.Combine(tree.Dir, "temp", "Template", "Prova.xsl")));
+            XmlDocument xml = new XmlDocument();
+            xml.Load(report);
+            Assert.NotNull(xml.SelectSingleNode("/NewDataSet/Operatore"));
+            XmlDocument xsl = new XmlDocument();
+            xsl.Load(Path.Combine(tree.Dir, "data", "clientmanager", "Print", "Prova.xsl"));
+            Assert.Equal("Operator", xsl.SelectSingleNode("//td[@value='operatore']").InnerText);
+        }
+
+        [Fact]
+        public void PrintStartAppendsWorkshopLabelsVehicleAndStampThenTakesTheVehicleInfo()
+        {
+            TestTree tree = new TestTree();
+            File.WriteAllText(tree.Temp("check.xml"), "<?xml-stylesheet type='text/xsl' href='Prova.xsl'?><Dataset><TipoProva><Descrizione>Brake test</Descrizione></TipoProva>" +
+                "<ValoriProva><Dato>Front axle</Dato><Valore>512</Valore></ValoriProva></Dataset>");
+            Timer timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                {
+                    if (f is Form_InfoVeicolo)
+                    {
+                        f.Controls.Find("txtTarga", true)[0].Text = "ZZ999ZZ";
+                        f.Controls.Find("txtKm", true)[0].Text = "45000";
+                        Call(f, "button_print_preview_Click");
+                    }
+                    else if (f is Form_Stampe) f.Close();
+                }
+            };
+            TestTree.UseUpQuitMessages();
+            timer.Start();
+            tree.Main("-t:5", "-fs:check.xml", "-data", "-timbro", "-infoVeicolo");
+            timer.Stop();
+            XmlDocument xml = new XmlDocument();
+            xml.Load(tree.Temp("check.xml"));
+            Assert.Equal("Workshop", xml.SelectSingleNode("/Dataset/Officina/RagioneSociale").InnerText);
+            Assert.Equal("Operator", xml.SelectSingleNode("/Dataset/Traduzioni/Trad73").InnerText);
+            Assert.NotNull(xml.SelectSingleNode("/Dataset/TimbroFirma"));
+            Assert.NotNull(xml.SelectSingleNode("/Dataset/Brandy/Logo"));
+            Assert.Equal("ZZ999ZZ", xml.SelectSingleNode("/Dataset/root/vehicles/@targa").Value);
+            Assert.Equal("45000", xml.SelectSingleNode("/Dataset/root/vehicles/@kilometri").Value);
+        }
+
+        [Fact]
+        public void ConfigurationReportIsSavedAsHtmlWithTheCommonConfigurationInside()
+        {
+            TestTree tree = new TestTree();
+            tree.Main("-t:10");
+            TestTree.UseUpQuitMessages();
+            string saved = Path.Combine(tree.Dir, "configuration.html");
+            Form_Stampe stampe = new Form_Stampe("ConfigurationWizard.xml");
+            Timer save = new Timer { Interval = 300 }, dialog = new Timer { Interval = 300 };
+            save.Tick += (s, e) => { save.Stop(); Call(stampe, "button_save_as_Click"); stampe.Close(); };
+            dialog.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (form == null) return;
+                object owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Func<string, Control> field = name => (Control)typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+                field("fileNameComboBox").Text = saved;
+                ((Button)field("openSaveButton")).PerformClick();
+            };
+            save.Start();
+            dialog.Start();
+            Application.Run(stampe);
+            dialog.Stop();
+            string html = File.ReadAllText(saved);
+            Assert.Contains("stato/", html);
+            Assert.Contains("en-GB", html);
+            Assert.Contains("Operator", html);
+            Assert.DoesNotContain("<iframe", html);
+        }
+
+        [Fact]
+        public void OperatorChoiceIsSavedInTheCommonConfig()
+        {
+            TestTree tree = new TestTree();
+            tree.Main("-t:10");
+            string config = Path.Combine(tree.Dir, "conf", "CommonConfig.xml");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("</users>", "<user selected=\"false\">Anna</user></users>"));
+            using (Form_Operatore operatore = new Form_Operatore())
+            {
+                operatore.Show();
+                Application.DoEvents();
+                ListView list = operatore.Controls.Find("lstUser", true).OfType<ListView>().Single();
+                list.Items.Cast<ListViewItem>().Single(i => i.Text == "Anna").Selected = true;
+                Application.DoEvents();
+                Call(operatore, "button_ok_Click");
+                Assert.Equal(DialogResult.OK, operatore.DialogResult);
+            }
+            Assert.Equal("Operator;Anna;", salvataggio.operatore_selezionato);
+            XmlDocument xml = new XmlDocument();
+            xml.Load(config);
+            Assert.Equal("true", xml.SelectSingleNode("//user[.='Anna']/@selected").Value);
+        }
+    }
+}
