@@ -50,6 +50,41 @@ namespace ClientManager.Tests
         }
 
         [Fact]
+        public void OperatorChoiceIsSavedInTheCommonConfigAndWrittenIntoTheReportTemplate()
+        {
+            TestTree tree = new TestTree();
+            tree.Main("-t:10");
+            TestTree.UseUpQuitMessages();
+            tree.Scalar("INSERT INTO tblVeicoli (Targa) VALUES ('AB123CD')");
+            tree.Scalar("INSERT INTO tblHeadManutenzioni (idVeicolo, Tipo) VALUES (1, 'Oil change')");
+            string config = Path.Combine(tree.Dir, "conf", "CommonConfig.xml");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("</users>", "<user selected=\"false\">Anna</user></users>"));
+            Assert.True(new InputOutput(Variable.myConn, "0").PreparaStampaManutenzione("1", "1"));
+            Form_Stampe stampe = new Form_Stampe(tree.Temp("StampaManutenzione.xml"));
+            Timer click = new Timer { Interval = 300 }, ok = new Timer { Interval = 300 };
+            click.Tick += (s, e) => { click.Stop(); Call(stampe, "button_operatore_Click"); stampe.Close(); };
+            ok.Tick += (s, e) =>
+            {
+                Form operatore = Application.OpenForms.OfType<Form_Operatore>().FirstOrDefault(f => f.Visible);
+                if (operatore == null) return;
+                operatore.Controls.Find("lstUser", true).OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(i => i.Text == "Anna").Selected = true;
+                Call(operatore, "button_ok_Click");
+            };
+            click.Start();
+            ok.Start();
+            Application.Run(stampe);
+            ok.Stop();
+            XmlDocument xml = new XmlDocument();
+            xml.Load(tree.Temp("StampaManutenzione.xml"));
+            Assert.Contains("Template", xml.SelectSingleNode("processing-instruction('xml-stylesheet')").Value);
+            XmlDocument xsl = new XmlDocument();
+            xsl.Load(Path.Combine(tree.Dir, "temp", "Template", "Manutenzione.xsl"));
+            Assert.Equal("Operator;Anna", xsl.SelectSingleNode("//td[@value='operatore']").InnerText);
+            xml.Load(config);
+            Assert.Equal("true", xml.SelectSingleNode("//user[.='Anna']/@selected").Value);
+        }
+
+        [Fact]
         public void PrintStartAppendsWorkshopLabelsVehicleAndStampThenTakesTheVehicleInfo()
         {
             TestTree tree = new TestTree();
@@ -71,7 +106,7 @@ namespace ClientManager.Tests
             };
             TestTree.UseUpQuitMessages();
             timer.Start();
-            tree.Main("-t:5", "-fs:check.xml", "-data", "-timbro", "-infoVeicolo");
+            tree.Main("-t:5", "-fs:check.xml", "-data", "-timbro", "-infoVeicolo", "-tLang:1");
             timer.Stop();
             XmlDocument xml = new XmlDocument();
             xml.Load(tree.Temp("check.xml"));
@@ -79,8 +114,34 @@ namespace ClientManager.Tests
             Assert.Equal("Operator", xml.SelectSingleNode("/Dataset/Traduzioni/Trad73").InnerText);
             Assert.NotNull(xml.SelectSingleNode("/Dataset/TimbroFirma"));
             Assert.NotNull(xml.SelectSingleNode("/Dataset/Brandy/Logo"));
+            Assert.Equal("RTL", xml.SelectSingleNode("/Dataset/Lingua/RTL").InnerText);
             Assert.Equal("ZZ999ZZ", xml.SelectSingleNode("/Dataset/root/vehicles/@targa").Value);
             Assert.Equal("45000", xml.SelectSingleNode("/Dataset/root/vehicles/@kilometri").Value);
+        }
+
+        [Fact]
+        public void VehicleInfoStartPrefillsFromTheVehicleFileAndWritesIntoTheReport()
+        {
+            TestTree tree = new TestTree();
+            File.WriteAllText(tree.Temp("data.xml"), File.ReadAllText(tree.Temp("data.xml")).Replace("targa=\"\"", "targa=\"AB123CD\"").Replace("brand=\"\"", "brand=\"Fiat\""));
+            File.WriteAllText(tree.Temp("info.xml"), "<Dataset><TipoProva/>" + File.ReadAllText(tree.Temp("data.xml")).Substring(File.ReadAllText(tree.Temp("data.xml")).IndexOf("<root>")) + "</Dataset>");
+            Timer timer = new Timer { Interval = 500 };
+            timer.Tick += (s, e) =>
+            {
+                Form info = Application.OpenForms.OfType<Form_InfoVeicolo>().FirstOrDefault(f => f.Visible);
+                if (info == null) return;
+                info.Controls.Find("txtKm", true)[0].Text = "45000";
+                Call(info, "button_print_preview_Click");
+            };
+            TestTree.UseUpQuitMessages();
+            timer.Start();
+            tree.Main("-t:12", "-fs:info.xml", "-data");
+            timer.Stop();
+            XmlDocument xml = new XmlDocument();
+            xml.Load(tree.Temp("info.xml"));
+            Assert.Equal("AB123CD", xml.SelectSingleNode("//root/vehicles/@targa").Value);
+            Assert.Equal("Fiat", xml.SelectSingleNode("//root/vehicles/@brand").Value);
+            Assert.Equal("45000", xml.SelectSingleNode("//root/vehicles/@kilometri").Value);
         }
 
         [Fact]
@@ -111,29 +172,6 @@ namespace ClientManager.Tests
             Assert.Contains("en-GB", html);
             Assert.Contains("Operator", html);
             Assert.DoesNotContain("<iframe", html);
-        }
-
-        [Fact]
-        public void OperatorChoiceIsSavedInTheCommonConfig()
-        {
-            TestTree tree = new TestTree();
-            tree.Main("-t:10");
-            string config = Path.Combine(tree.Dir, "conf", "CommonConfig.xml");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("</users>", "<user selected=\"false\">Anna</user></users>"));
-            using (Form_Operatore operatore = new Form_Operatore())
-            {
-                operatore.Show();
-                Application.DoEvents();
-                ListView list = operatore.Controls.Find("lstUser", true).OfType<ListView>().Single();
-                list.Items.Cast<ListViewItem>().Single(i => i.Text == "Anna").Selected = true;
-                Application.DoEvents();
-                Call(operatore, "button_ok_Click");
-                Assert.Equal(DialogResult.OK, operatore.DialogResult);
-            }
-            Assert.Equal("Operator;Anna;", salvataggio.operatore_selezionato);
-            XmlDocument xml = new XmlDocument();
-            xml.Load(config);
-            Assert.Equal("true", xml.SelectSingleNode("//user[.='Anna']/@selected").Value);
         }
     }
 }
