@@ -28,6 +28,48 @@ namespace ClientManager.Tests
             return tree.Temp("StampaProva.xml");
         }
 
+        /// <summary>Runs a print button of the interventions form; returns the report the print preview opened on.</summary>
+        static string Preview(Form interventi, string handler)
+        {
+            string shown = null;
+            using (Timer timer = new Timer { Interval = 300 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form_Stampe stampe = Application.OpenForms.OfType<Form_Stampe>().FirstOrDefault(f => f.Visible);
+                    if (stampe == null) return;
+                    shown = (string)typeof(Form_Stampe).GetField("Url2View", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stampe);
+                    stampe.Close();
+                };
+                timer.Start();
+                Call(interventi, handler);
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void InterventionsPrintTheGeneralReportAndATestReportByItsKind()
+        {
+            TestTree tree = ReportTests.Saved();
+            tree.Scalar("INSERT INTO tblProve (DataProva, IDTipoProva, IDVeicolo, idIntervento) VALUES (20240516, 10, 1, 1)");
+            tree.Scalar("INSERT INTO tblDati (IDProva, IDTipoDato, IDTipoUnitaMisura, Valore) VALUES (2, 1, 9, '650')");
+            TestTree.UseUpQuitMessages();
+            Variable._FormIniziale = "8";
+            using (Form_Main main = new Form_Main(""))
+            {
+                main.Show();
+                Application.DoEvents();
+                Form interventi = main.MdiChildren.First(f => f is ClientManager.Views.MdiChildform.Form_Interventi && f.Visible);
+                interventi.Controls.Find("data_elenco", true).OfType<DataGridView>().Single().Rows[0].Selected = true;
+                Assert.Equal(tree.Temp("StampaGenerale.xml"), Preview(interventi, "btn_preview1_Click"));
+                Assert.Contains("Rossi Trasporti", File.ReadAllText(tree.Temp("StampaGenerale.xml")));
+                interventi.Controls.Find("tab_container_control", true).OfType<TabControl>().Single().SelectedIndex = 1;
+                interventi.Controls.Find("data_prove", true).OfType<DataGridView>().Single().Rows[1].Selected = true;
+                Assert.Equal(tree.Temp("StampaRicarica.xml"), Preview(interventi, "btn_preview2_Click"));
+                Assert.Contains("650", File.ReadAllText(tree.Temp("StampaRicarica.xml")));
+            }
+        }
+
         [Fact]
         public void PreviewCopiesTheTemplatesAndPutsTheSelectedOperatorInTheReport()
         {

@@ -11,9 +11,11 @@ namespace ClientManager.Tests
     /// <summary>The reports: the report XML the program writes from saved data, and the HTML its stylesheet makes.</summary>
     public class ReportTests
     {
-        static TestTree Saved()
+        internal static TestTree Saved()
         {
             TestTree tree = new TestTree();
+            File.WriteAllText(tree.Temp("data.xml"), File.ReadAllText(tree.Temp("data.xml")).Replace("targa=\"\"", "targa=\"AB123CD\"")
+                .Replace("idcliente=\"\"", "idcliente=\"1\"").Replace("idveicolo=\"\"", "idveicolo=\"1\"").Replace("idintervento=\"\"", "idintervento=\"1\""));
             tree.Main("-t:10");
             tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, \"Ragione Sociale\", Indirizzo, Citta, Nazione) VALUES ('Rossi', 'Mario', 'Rossi Trasporti', 'Via Roma 1', 'Milano', 1)");
             tree.Scalar("INSERT INTO tblVeicoli (Targa, Telaio, Marca, Modello, idCliente) VALUES ('AB123CD', 'VIN0001', 'Fiat', 'Panda', 1)");
