@@ -159,6 +159,10 @@ namespace ClientManager.Tests
             Assert.Equal("RTL", xml.SelectSingleNode("/Dataset/Lingua/RTL").InnerText);
             Assert.Equal("ZZ999ZZ", xml.SelectSingleNode("/Dataset/root/vehicles/@targa").Value);
             Assert.Equal("45000", xml.SelectSingleNode("/Dataset/root/vehicles/@kilometri").Value);
+            string html = ReportTests.Html(tree, tree.Temp("check.xml"));
+            Assert.Contains("512", html);
+            Assert.Contains("ZZ999ZZ", html);
+            Assert.Contains("dir=\"rtl\"", html);
         }
 
         [Fact]

@@ -28,12 +28,12 @@ namespace ClientManager.Tests
         }
 
         /// <summary>The HTML that the report's stylesheet (its xml-stylesheet href) makes of the report XML.</summary>
-        static string Html(TestTree tree, string report)
+        internal static string Html(TestTree tree, string report)
         {
             XmlDocument xml = new XmlDocument();
             xml.Load(report);
             string href = Regex.Match(xml.SelectSingleNode("processing-instruction('xml-stylesheet')").Value, "href='([^']*)'").Groups[1].Value.Replace('\\', '/');
-            if (!Path.IsPathRooted(href)) href = Path.Combine(tree.Dir, "data", "clientmanager", href);
+            if (!Path.IsPathRooted(href)) href = Path.Combine(tree.Dir, "data", "clientmanager", "Print", Path.GetFileName(href));
             XslCompiledTransform xsl = new XslCompiledTransform();
             xsl.Load(href);
             StringWriter html = new StringWriter();
