@@ -12,8 +12,16 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-mono "$runner" out/bin/ClientManager.Tests.dll -noshadow -parallel none -xml out/bin/results.xml
-rc=$?
-read -r total failed skipped < <(sed -n 's/.*<assembly [^>]*total="\([0-9]*\)"[^>]*failed="\([0-9]*\)"[^>]*skipped="\([0-9]*\)".*/\1 \2 \3/p' out/bin/results.xml | head -1)
-echo "$((total - failed - skipped)) passed, ${failed} failed"
-[ "$rc" -eq 0 ] && [ "${failed:-1}" -eq 0 ]
+# Each test class runs in its own process: the program keeps its state in statics (Program, Variable).
+passed=0; failed=0; rc=0
+for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/ClientManager.Tests/*.cs); do
+  xml=out/bin/results-$class.xml; rm -f "$xml"
+  timeout 600 mono "$runner" out/bin/ClientManager.Tests.dll -noshadow -parallel none -nologo \
+    -class "ClientManager.Tests.$class" -xml "$xml" || rc=1
+  read -r total fail skip < <(sed -n 's/.*<assembly [^>]*total="\([0-9]*\)"[^>]*failed="\([0-9]*\)"[^>]*skipped="\([0-9]*\)".*/\1 \2 \3/p' "$xml" 2>/dev/null | head -1)
+  if [ -z "${total:-}" ]; then echo "$class: no result (timed out or crashed)"; failed=$((failed + 1)); rc=1; continue; fi
+  passed=$((passed + total - fail - skip)); failed=$((failed + fail))
+  total=""
+done
+echo "${passed} passed, ${failed} failed"
+[ "$rc" -eq 0 ] && [ "$failed" -eq 0 ]

@@ -318,16 +318,6 @@ namespace TGResize3.Controls
         public Color FocusForeColor { get; set; }
         public Color DisabledBackColor { get; set; }
         public Color DisabledForeColor { get; set; }
-
-        /// <summary>The forms set DrawMode OwnerDraw* without a DrawItem handler: the combo draws its own items.</summary>
-        protected override void OnDrawItem(DrawItemEventArgs e)
-        {
-            e.DrawBackground();
-            if (e.Index >= 0)
-                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds,
-                    (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor, TextFormatFlags.VerticalCenter);
-            base.OnDrawItem(e);
-        }
     }
 
     public class TGR3DateTimePicker : DateTimePicker, IStateColors

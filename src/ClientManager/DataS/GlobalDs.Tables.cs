@@ -374,8 +374,6 @@ namespace ClientManager.DataS
         }
 
         // Filled by SELECT idProva, idTipoProva, Descrizione, DataIns, Template, tp_gruppo, Elimina (Form_Interventi.3.cs CaricaProve).
-        // CaricaProve reads ItemArray[2] as the date and ItemArray[1] as the description (the list's
-        // Date and Test cells, which joined give the _lista_prove key Path.Combine(DataIns, Descrizione)).
         public class tblProveDataTable : DataTable
         {
             [DebuggerNonUserCode]
@@ -398,9 +396,9 @@ namespace ClientManager.DataS
             private void InitClass()
             {
                 base.Columns.Add("idProva", typeof(int));
+                base.Columns.Add("idTipoProva", typeof(int));
                 base.Columns.Add("Descrizione", typeof(string));
                 base.Columns.Add("DataIns", typeof(DateTime));
-                base.Columns.Add("idTipoProva", typeof(int));
                 base.Columns.Add("Template", typeof(string));
                 base.Columns.Add("tp_gruppo", typeof(int));
                 base.Columns.Add("Elimina", typeof(string));
