@@ -256,10 +256,10 @@ namespace TGResize3.Controls
             : base(string.Empty, value1, value2, value3, value4, value5, value6, string.Empty, string.Empty) { }
     }
 
-    /// <summary>Vehicle row: the six values are Value1..Value6 (plate, VIN, …); it has no key of its own.</summary>
+    /// <summary>Vehicle row: the first value is the Key (the vehicle id), the other five Value1..Value5 (plate, VIN, …).</summary>
     public class RigaGViewVeicoli : RigaGView
     {
-        public RigaGViewVeicoli(string value1, string value2, string value3, string value4, string value5, string value6)
-            : base(string.Empty, value1, value2, value3, value4, value5, value6, string.Empty, string.Empty) { }
+        public RigaGViewVeicoli(string key, string value1, string value2, string value3, string value4, string value5)
+            : base(key, value1, value2, value3, value4, value5, string.Empty, string.Empty, string.Empty) { }
     }
 }

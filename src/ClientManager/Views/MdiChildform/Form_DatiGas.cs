@@ -744,6 +744,7 @@ namespace ClientManager.Views.MdiChildform
 			this.button_conferma.TextAlign = ContentAlignment.MiddleLeft;
 			this.button_conferma.TextImageRelation = TextImageRelation.ImageBeforeText;
 			this.button_conferma.UseVisualStyleBackColor = false;
+			this.button_conferma.Click += new EventHandler(this.button_conferma_Click);
 			// 
 			// radio2stroke
 			// 

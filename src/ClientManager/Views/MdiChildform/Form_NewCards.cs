@@ -305,9 +305,12 @@ namespace ClientManager.Views.MdiChildform
                     {
                         this.PulisiciCampiCliente();
                     }
-                    if (this.inModifica)
+                    // Form_Veicoli.modifica hands the vehicle to edit over in Variable.ns_Modifica and
+                    // ns_VeicoloSelezionato; it is loaded once, on the first activation.
+                    if (Variable.ns_Modifica)
                     {
-                        this.CaricaModello(this._VeicoloSelezionato);
+                        Variable.ns_Modifica = false;
+                        this.CaricaModello(Variable.ns_VeicoloSelezionato);
                     }
                     break;
 

@@ -325,10 +325,10 @@ namespace ClientManager.Views.MdiChildform
             if (choise == DialogResult.OK)
             {
                 int idveicolo_;
-                string _idveicolo = this.dgrid[2, this.dgrid.SelectedCells[0].RowIndex].Value.ToString();
+                string _idveicolo = this.dgrid[0, this.dgrid.SelectedCells[0].RowIndex].Value.ToString();
                 idveicolo_ = Convert.ToInt32(_idveicolo);
 
-                string voce = this.dgrid[6, this.dgrid.SelectedCells[0].RowIndex].Value.ToString();
+                string voce = this.dgrid[0, this.dgrid.SelectedCells[0].RowIndex].Value.ToString();
                 // The current vehicle's id and variant are read before the delete, because the
                 // reload below depends on them.
                 string _idvSelected = DS.tblVeicoli[0]["idveicolo"].ToString();
@@ -650,7 +650,7 @@ namespace ClientManager.Views.MdiChildform
             // shown.
             Variable.ns_Modifica = true;
             int _idveicolo;
-            string idveicolo = this.dgrid[2, this.dgrid.SelectedCells[0].RowIndex].Value.ToString();
+            string idveicolo = this.dgrid[0, this.dgrid.SelectedCells[0].RowIndex].Value.ToString();
 
             _idveicolo = Convert.ToInt32(idveicolo);
 
@@ -683,14 +683,14 @@ namespace ClientManager.Views.MdiChildform
                 int sr = this.dgrid.SelectedRows.Count;
                 if (sr == 0) return;
 
-                // Cells 3, 5 and 7 are read by position, so the column layout built in
-                // LoadLangResources must keep that order.
+                // Cells 1, 3 and 5 (plate, brand, model alone; cell 0 is the key) are read by
+                // position, so the column layout built in LoadLangResources must keep that order.
                 salvataggio.dataRowsSelect = this.dgrid.SelectedRows[0];
                 InputOutput IO = new InputOutput(Variable.GlobalConnection, Variable._IDProcess);
 
-                string targa = this.dgrid.SelectedRows[0].Cells[3].Value.ToString();
-                string telaio = salvataggio.dataRowsSelect.Cells[5].Value.ToString();
-                string modello = salvataggio.dataRowsSelect.Cells[7].Value.ToString();
+                string targa = this.dgrid.SelectedRows[0].Cells[1].Value.ToString();
+                string telaio = salvataggio.dataRowsSelect.Cells[3].Value.ToString();
+                string modello = salvataggio.dataRowsSelect.Cells[5].Value.ToString();
 
                 // The returned row becomes the current vehicle. rif_targa set here is what
                 // Form_Veicoli_Activated filters on next time.
