@@ -14,7 +14,7 @@ export MONO_IOMAP=all
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 # Each test class runs in its own process: the program keeps its state in statics (Program, Variable).
 passed=0; failed=0; rc=0
-for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/ClientManager.Tests/*.cs); do
+for class in ${TEST_CLASSES:-$(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/ClientManager.Tests/*.cs)}; do
   xml=out/bin/results-$class.xml; rm -f "$xml"
   timeout 600 mono "$runner" out/bin/ClientManager.Tests.dll -noshadow -parallel none -nologo \
     -class "ClientManager.Tests.$class" -xml "$xml" || rc=1

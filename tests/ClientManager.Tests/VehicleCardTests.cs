@@ -144,7 +144,7 @@ namespace ClientManager.Tests
                 Call(list, "btn_Cerca_Click");
                 DataGridView grid = Get<DataGridView>(list, "dgrid");
                 Assert.Equal(1, grid.Rows.Count);
-                Assert.Equal(new[] { "ZZ555ZZ", "VIN1", "FIAT" }, new[] { grid[1, 0].Value, grid[2, 0].Value, grid[3, 0].Value });
+                Assert.Equal(new[] { "ZZ555ZZ", "VIN1", "FIAT" }, new[] { grid[3, 0].Value, grid[4, 0].Value, grid[5, 0].Value });
 
                 grid.Rows[0].Selected = true;
                 Call(list, "OnRowSelect", "");
