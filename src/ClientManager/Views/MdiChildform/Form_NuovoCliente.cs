@@ -331,6 +331,9 @@ namespace ClientManager.Views.MdiChildform
                 text_telefono.DataBindings.Clear();
                 text_mail.DataBindings.Clear();
                 text_cell.DataBindings.Clear();
+                // Under Mono a binding taken out of DataBindings still follows tblClienti, so the table's
+                // manager is suspended as well: the boxes keep what is typed in them.
+                BindingContext[DS.tblClienti].SuspendBinding();
 
                 // In new mode the table is left holding exactly one blank row, which Nuovo later
                 // finds as row 0.
