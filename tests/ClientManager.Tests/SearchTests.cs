@@ -86,7 +86,7 @@ namespace ClientManager.Tests
             using (Open(tree, out ricerca))
             using (Timer closer = new Timer { Interval = 300 })
             {
-                closer.Tick += delegate { foreach (Form_Msg m in Application.OpenForms.OfType<Form_Msg>().ToArray()) m.DialogResult = DialogResult.OK; };
+                closer.Tick += delegate { foreach (Form m in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) m.DialogResult = DialogResult.OK; };
                 closer.Start();
                 Field<TextBox>(ricerca, "text_plate").Text = "XY9";
                 MainModesTests.Click(ricerca, "btn_find_1_Click");
