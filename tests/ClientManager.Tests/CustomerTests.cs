@@ -121,5 +121,17 @@ namespace ClientManager.Tests
             }
             Assert.Equal("Parma", tree.Scalar("SELECT Citta FROM tblClienti WHERE Cognome = 'Rossi'"));
         }
+
+        [Fact]
+        public void DeletedCustomerIsRemoved()
+        {
+            TestTree tree = new TestTree();
+            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, \"Ragione Sociale\", Indirizzo, Citta) VALUES ('Rossi', 'Mario', '', 'Via Roma 1', 'Milano')");
+            tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, \"Ragione Sociale\", Indirizzo, Citta) VALUES ('Bianchi', 'Luca', '', 'Via Po 2', 'Torino')");
+            using (Form_Main main = MainModesTests.OpenMain(tree, "2"))
+            using (Answer())
+                ClickImage(Open(main), "elimina", "Rossi");
+            Assert.Equal("Bianchi", tree.Scalar("SELECT group_concat(Cognome) FROM tblClienti"));
+        }
     }
 }
