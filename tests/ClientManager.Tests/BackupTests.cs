@@ -19,7 +19,7 @@ namespace ClientManager.Tests
         public BackupTests()
         {
             tree.Main("-t:10");
-            ModalAnswers.AfterMain();
+            TestTree.UseUpQuitMessages();
             tree.Scalar("INSERT INTO tblVeicoli (Targa) VALUES ('BK1')");
         }
 

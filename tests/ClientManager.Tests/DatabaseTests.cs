@@ -27,17 +27,7 @@ namespace ClientManager.Tests
         // Runs action while a timer answers every modal dialog it opens; returns the texts they showed.
         internal static List<string> ClosingDialogs(Action action, DialogResult answer = DialogResult.OK)
         {
-            // The Application.Exit calls of earlier in-process starts leave quit messages, each of which
-            // ends the next modal loop at once: empty dialogs are shown until one stays open.
-            bool ended = true;
-            while (ended)
-                using (Form empty = new Form())
-                using (Timer close = new Timer { Interval = 50 })
-                {
-                    close.Tick += (s, e) => { ended = false; empty.Close(); };
-                    close.Start();
-                    empty.ShowDialog();
-                }
+            TestTree.UseUpQuitMessages();
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
             {

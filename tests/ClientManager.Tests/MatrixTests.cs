@@ -32,7 +32,7 @@ namespace ClientManager.Tests
         {
             SaveTrip(1);
             SaveTrip(2);
-            ModalAnswers.AfterMain();
+            TestTree.UseUpQuitMessages();
             Variable._FormIniziale = "998";
             Form_Matrix matrix = new Form_Matrix();
             matrix.Show();
@@ -181,16 +181,6 @@ namespace ClientManager.Tests
     internal static class ModalAnswers
     {
         static Timer timer;
-
-        /// <summary>
-        /// Program.Main ends with Application.Exit/ExitThread, which leave quit messages that would end the
-        /// next modal loop at once; the test's own dialogs run after they are taken off the queue.
-        /// </summary>
-        public static void AfterMain()
-        {
-            for (int i = 0; i < 3; i++)
-                Application.DoEvents();
-        }
 
         /// <summary>Message boxes get OK; the folder dialog gets <paramref name="folder"/> and OK.</summary>
         public static void Start(string folder)

@@ -33,41 +33,25 @@ namespace ClientManager.Tests
         public void Main(params string[] args)
         {
             typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { args });
-            // Program.Main ends with Application.Exit and ExitThread: under Mono each quit they post
-            // would end a later modal dialog at once. Short message loops take them, one each.
-            while (TakeQuit()) { }
-        }
-
-        /// <summary>Runs a message loop for 50 ms; true when a pending quit ended it sooner.</summary>
-        static bool TakeQuit()
-        {
-            bool timedOut = false;
-            System.Windows.Forms.ApplicationContext loop = new System.Windows.Forms.ApplicationContext();
-            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += delegate { timer.Stop(); timedOut = true; loop.ExitThread(); };
-                timer.Start();
-                System.Windows.Forms.Application.Run(loop);
-            }
-            return !timedOut;
+            UseUpQuitMessages();
         }
 
         /// <summary>
         /// Program.Main ends with Application.Exit and ExitThread, which under Mono leave quit messages queued
-        /// that end the next message loop of this thread at once. This runs empty loops until they are used up,
-        /// so that a later Application.Run or ShowDialog in this process runs.
+        /// that end the next message loop of this thread at once. This runs short empty loops until one runs
+        /// its 50 ms, so that a later Application.Run or ShowDialog in this process runs.
         /// </summary>
         public static void UseUpQuitMessages()
         {
             bool timedOut = false;
             while (!timedOut)
             {
-                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
-                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+                System.Windows.Forms.ApplicationContext loop = new System.Windows.Forms.ApplicationContext();
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
                 {
-                    timer.Tick += (s, e) => { timedOut = true; form.Close(); };
+                    timer.Tick += delegate { timer.Stop(); timedOut = true; loop.ExitThread(); };
                     timer.Start();
-                    System.Windows.Forms.Application.Run(form);
+                    System.Windows.Forms.Application.Run(loop);
                 }
             }
         }
