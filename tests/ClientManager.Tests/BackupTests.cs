@@ -5,6 +5,7 @@ using ClientManager.Views.InputDialogs;
 using ClientManager.Views.MdiParentform;
 using Mono.Data.Sqlite;
 using Xunit;
+using static ClientManager.Tests.TestTree;
 
 namespace ClientManager.Tests
 {
@@ -84,10 +85,10 @@ namespace ClientManager.Tests
         {
             using (Form_Password password = new Form_Password("Password", "Password"))
             {
-                MatrixTests.Field<TextBox>(password, "text_password").Text = "21386";
+                Field<TextBox>(password, "text_password").Text = "21386";
                 PelmeLin.salvataggio.esito_pass = true;
                 ModalAnswers.Start(null);
-                MatrixTests.Click(password, "button_ok_Click");
+                MainModesTests.Click(password, "button_ok_Click");
                 Assert.False(PelmeLin.salvataggio.esito_pass);
             }
         }

@@ -7,6 +7,7 @@ using ClientManager.Views.MdiChildform;
 using ClientManager.Views.MdiParentform;
 using TGResize3.Controls;
 using Xunit;
+using static ClientManager.Tests.TestTree;
 
 namespace ClientManager.Tests
 {
@@ -15,7 +16,6 @@ namespace ClientManager.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static T Field<T>(object form, string name) { return (T)form.GetType().GetField(name, Private).GetValue(form); }
 
         private static Form_Clienti Open(Form_Main main)
         {

@@ -9,6 +9,7 @@ using ClientManager.Views.MdiChildform;
 using ClientManager.Views.MdiParentform;
 using TGResize3.Controls;
 using Xunit;
+using static ClientManager.Tests.TestTree;
 
 namespace ClientManager.Tests
 {
@@ -45,8 +46,6 @@ namespace ClientManager.Tests
         }
 
         static T Child<T>(Form_Main main) where T : Form { return main.MdiChildren.OfType<T>().First(); }
-
-        static T Field<T>(object form, string name) { return (T)form.GetType().GetField(name, Any).GetValue(form); }
 
         static void Call(object form, string name, params object[] args)
         {

@@ -27,7 +27,7 @@ namespace ClientManager.Tests
             return main;
         }
 
-        internal static void Click(Form form, string handler)
+        internal static void Click(object form, string handler)
         {
             form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
             Application.DoEvents();

@@ -8,6 +8,7 @@ using System.Xml;
 using ClientManager.Views.Class;
 using ClientManager.Views.MdiParentform;
 using Xunit;
+using static ClientManager.Tests.TestTree;
 
 namespace ClientManager.Tests
 {
@@ -43,17 +44,6 @@ namespace ClientManager.Tests
             return matrix;
         }
 
-        internal static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        internal static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void ArchiveListsPlatesTripsAndTests()
         {
@@ -73,7 +63,7 @@ namespace ClientManager.Tests
             using (Form_Matrix matrix = Open())
             {
                 Field<TextBox>(matrix, "text_note").Text = "tyres worn";
-                Click(matrix, "button_save_note_Click");
+                MainModesTests.Click(matrix, "button_save_note_Click");
                 Assert.Equal("tyres worn", tree.Scalar("SELECT Notes FROM tblVeicoli WHERE Targa = 'MTX1'"));
             }
         }
@@ -83,9 +73,9 @@ namespace ClientManager.Tests
         {
             using (Form_Matrix matrix = Open())
             {
-                Click(matrix, "btn_change_plate_Click");
+                MainModesTests.Click(matrix, "btn_change_plate_Click");
                 Field<TextBox>(matrix, "text_new_plate").Text = "AB123CD";
-                Click(matrix, "btn_Confirm_Modify_Click");
+                MainModesTests.Click(matrix, "btn_Confirm_Modify_Click");
                 Assert.Equal(1L, tree.Scalar("SELECT idVeicolo FROM tblVeicoli WHERE Targa = 'AB123CD'"));
                 Assert.Contains("AB123CD", Field<ComboBox>(matrix, "combo_list_plate").Items.Cast<object>().Select(o => o.ToString()));
             }
@@ -96,9 +86,9 @@ namespace ClientManager.Tests
         {
             using (Form_Matrix matrix = Open())
             {
-                Click(matrix, "btn_change_plate_Click");
+                MainModesTests.Click(matrix, "btn_change_plate_Click");
                 Field<TextBox>(matrix, "text_new_plate").Text = "MTX2";
-                Click(matrix, "btn_Confirm_Modify_Click");
+                MainModesTests.Click(matrix, "btn_Confirm_Modify_Click");
                 Assert.Equal("MTX2 [1]", tree.Scalar("SELECT Targa FROM tblVeicoli WHERE idVeicolo = 1"));
             }
         }
@@ -110,7 +100,7 @@ namespace ClientManager.Tests
             {
                 Field<ListView>(matrix, "list_test").Items[0].Selected = true;
                 ModalAnswers.Start(null);
-                Click(matrix, "btn_delete_test_Click");
+                MainModesTests.Click(matrix, "btn_delete_test_Click");
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblProve WHERE IDVeicolo = 1"));
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblDati WHERE Valore = 'SESSION1'"));
                 Assert.Equal(1L, tree.Scalar("SELECT COUNT(*) FROM tblProve WHERE IDVeicolo = 2"));
@@ -124,7 +114,7 @@ namespace ClientManager.Tests
             using (Form_Matrix matrix = Open())
             {
                 ModalAnswers.Start(null);
-                Click(matrix, "btn_delete_intervento_Click");
+                MainModesTests.Click(matrix, "btn_delete_intervento_Click");
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblInterventi WHERE idveicolo = 1"));
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblProve WHERE IDVeicolo = 1"));
                 Assert.Equal(1L, tree.Scalar("SELECT COUNT(*) FROM tblVeicoli WHERE Targa = 'MTX1'"));
@@ -137,7 +127,7 @@ namespace ClientManager.Tests
             using (Form_Matrix matrix = Open())
             {
                 ModalAnswers.Start(null);
-                Click(matrix, "btn_delete_plate_Click");
+                MainModesTests.Click(matrix, "btn_delete_plate_Click");
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblVeicoli WHERE Targa = 'MTX1'"));
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblInterventi WHERE idveicolo = 1"));
                 Assert.Equal(new[] { "MTX2" }, Field<ComboBox>(matrix, "combo_list_plate").Items.Cast<object>().Select(o => o.ToString()));
@@ -149,7 +139,7 @@ namespace ClientManager.Tests
         {
             using (Form_Matrix matrix = Open())
             {
-                Click(matrix, "btn_SetModel_Click");
+                MainModesTests.Click(matrix, "btn_SetModel_Click");
                 XmlElement vehicle = (XmlElement)new XmlDocument { InnerXml = File.ReadAllText(tree.Temp("data.xml")) }.SelectSingleNode("//vehicles");
                 Assert.Equal("MTX1", vehicle.GetAttribute("targa"));
                 Assert.Equal("121", vehicle.GetAttribute("id"));
@@ -166,7 +156,7 @@ namespace ClientManager.Tests
                 string log = Path.Combine(Program.brandVariable.BRAND_InstallDir_Bin, "hostcalls.log");
                 File.Delete(log);
                 Field<ListView>(matrix, "list_test").Items[0].Selected = true;
-                Click(matrix, "btn_view_Click");
+                MainModesTests.Click(matrix, "btn_view_Click");
                 for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains(call)); i++)
                     System.Threading.Thread.Sleep(100);
                 Assert.Contains(call, File.ReadAllText(log));

@@ -7,6 +7,7 @@ using ClientManager.Views.MdiChildform;
 using ClientManager.Views.MdiParentform;
 using TGResize3.Controls;
 using Xunit;
+using static ClientManager.Tests.TestTree;
 
 namespace ClientManager.Tests
 {
@@ -27,7 +28,6 @@ namespace ClientManager.Tests
             return main;
         }
 
-        private static T Field<T>(object form, string name) { return (T)form.GetType().GetField(name, Private).GetValue(form); }
 
         private static string[] Plates(Form_Ricerca ricerca)
         {

@@ -56,6 +56,12 @@ namespace ClientManager.Tests
             }
         }
 
+        /// <summary>A field of a form or control, public or not, as the tests read the forms' controls.</summary>
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+        }
+
         /// <summary>Runs ClientManager.exe as its own process in this tree; returns its exit code.</summary>
         public int Run(int timeoutMs, params string[] args)
         {

@@ -8,6 +8,7 @@ using ClientManager.Views.Class;
 using ClientManager.Views.MdiChildform;
 using ClientManager.Views.MdiParentform;
 using Xunit;
+using static ClientManager.Tests.TestTree;
 
 namespace ClientManager.Tests
 {
@@ -53,11 +54,6 @@ namespace ClientManager.Tests
             }
         }
 
-        static T Get<T>(object o, string field)
-        {
-            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         static void Call(object o, string method, params object[] args)
         {
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
@@ -67,7 +63,7 @@ namespace ClientManager.Tests
         /// <summary>Types into a box and leaves it, so that its data binding takes the text.</summary>
         static void Type(object form, string box, string text)
         {
-            Control c = Get<Control>(form, box);
+            Control c = Field<Control>(form, box);
             c.Text = text;
             foreach (Binding b in c.DataBindings)
                 b.WriteValue();
@@ -76,7 +72,7 @@ namespace ClientManager.Tests
         static Form_NewCards Fill(Form_NewCards card, string plate, bool date = true)
         {
             Type(card, "text_targa", plate);
-            Get<DateTimePicker>(card, "dataUc").Checked = date;
+            Field<DateTimePicker>(card, "dataUc").Checked = date;
             return card;
         }
 
@@ -119,7 +115,7 @@ namespace ClientManager.Tests
             using (Form_Main main = Main("2"))
             {
                 Call(main, "btn_Scheda_Click");
-                Form_NewCards card = Fill(Get<Form_NewCards>(main, "frmNS"), "AB123CD");
+                Form_NewCards card = Fill(Field<Form_NewCards>(main, "frmNS"), "AB123CD");
                 Call(card, "button_nuovo_Click");
                 Type(card, "text_cognome", "Rossi");
                 Type(card, "text_nome", "Mario");
@@ -139,19 +135,19 @@ namespace ClientManager.Tests
             using (Form_Main main = Main("2"))
             {
                 Call(main, "btn_Veicolo_Click");
-                Form_Veicoli list = Get<Form_Veicoli>(main, "frmVeicoli");
-                Get<Control>(list, "text_cerca").Text = "555";
+                Form_Veicoli list = Field<Form_Veicoli>(main, "frmVeicoli");
+                Field<Control>(list, "text_cerca").Text = "555";
                 Call(list, "btn_Cerca_Click");
-                DataGridView grid = Get<DataGridView>(list, "dgrid");
+                DataGridView grid = Field<DataGridView>(list, "dgrid");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(new[] { "ZZ555ZZ", "VIN1", "FIAT" }, new[] { grid[3, 0].Value, grid[4, 0].Value, grid[5, 0].Value });
 
                 grid.Rows[0].Selected = true;
                 Call(list, "OnRowSelect", "");
-                Assert.Contains("Verdi", Get<Control>(main, "label_View_Client").Text);
+                Assert.Contains("Verdi", Field<Control>(main, "label_View_Client").Text);
 
                 Call(list, "dgrid_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["colonna5"].Index, 0));
-                Form_NewCards card = Fill(Get<Form_NewCards>(list, "formNS"), "ZZ555ZZ");
+                Form_NewCards card = Fill(Field<Form_NewCards>(list, "formNS"), "ZZ555ZZ");
                 Type(card, "text_telaio", "VIN2");
                 Call(card, "button_modifica_Click");
                 Assert.Equal("ZZ555ZZ VIN2, KK666KK VIN1", Scalar(tree, "SELECT group_concat(Targa || ' ' || Telaio, ', ') FROM (SELECT * FROM tblVeicoli ORDER BY idVeicolo)"));
@@ -172,14 +168,14 @@ namespace ClientManager.Tests
             using (Form_Main main = Main("2"))
             {
                 Call(main, "btn_Scheda_Click");
-                Form_NewCards card = Get<Form_NewCards>(main, "frmNS");
+                Form_NewCards card = Field<Form_NewCards>(main, "frmNS");
                 using (new Replies(f => Call(f, "button_ok_Click")))
                     Call(card, "btn_amodel_Click");
                 Assert.Equal("5678 Panda Auto/FIAT/Panda/5678", Scalar(tree, "SELECT VarianteVeicolo || ' ' || Modello || ' ' || pathid FROM tblVeicoli WHERE idVeicolo = 5"));
 
                 Call(card, "button_dati_Gas_Click");
                 Form gas = main.MdiChildren.OfType<Form_DatiGas>().Single();
-                Get<Button>(gas, "button_conferma").PerformClick();
+                Field<Button>(gas, "button_conferma").PerformClick();
                 Application.DoEvents();
                 Assert.True(gas.IsDisposed);
             }
@@ -212,7 +208,7 @@ namespace ClientManager.Tests
             using (Form_Main main = Main("2"))
             {
                 Call(main, "btn_Scheda_Click");
-                Form_NewCards card = Get<Form_NewCards>(main, "frmNS");
+                Form_NewCards card = Field<Form_NewCards>(main, "frmNS");
                 foreach (Tuple<string, bool, string> c in new[] { Tuple.Create("AB123CD", false, "Form_Message"), Tuple.Create(" ", true, "Form_Message"), Tuple.Create("ZZ555ZZ", true, "Form_MessageYesNo") })
                     using (Replies r = Replies.With(DialogResult.Cancel))
                     {
@@ -234,7 +230,7 @@ namespace ClientManager.Tests
                 Call(main, "btn_Scheda_Click");
                 using (Replies r = Replies.With(DialogResult.OK))
                 {
-                    Call(Fill(Get<Form_NewCards>(main, "frmNS"), "KK666KK"), "button_modifica_Click");
+                    Call(Fill(Field<Form_NewCards>(main, "frmNS"), "KK666KK"), "button_modifica_Click");
                     Assert.Equal(new[] { "Form_Message" }, r.Shown);
                 }
             }
