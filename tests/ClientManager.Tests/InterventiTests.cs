@@ -19,12 +19,12 @@ namespace ClientManager.Tests
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
         /// <summary>A tree whose data.xml hands over vehicle 1 (of customer 1), started without a window.</summary>
-        static TestTree Vehicle(string idIntervento = "")
+        static TestTree Vehicle(string idIntervento = "", string idVeicolo = "1")
         {
             TestTree tree = new TestTree();
             tree.Scalar("INSERT INTO tblClienti (Cognome, Nome, Nazione) VALUES ('Rossi', 'Mario', 1)");
             tree.Scalar("INSERT INTO tblVeicoli (Categoria, Marca, Modello, Targa, Telaio, idCliente, Nazione, pathid) VALUES ('CAR', 'FIAT', 'Punto', 'AB123CD', 'ZFA1', 1, 1, 'P1')");
-            File.WriteAllText(tree.Temp("data.xml"), "<root><vehicles id=\"1\" category=\"CAR\" brand=\"FIAT\" model=\"Punto\" motor=\"1.2\" motorcode=\"188A4\" silhouette=\"\" period=\"2005\" targa=\"AB123CD\" telaio=\"ZFA1\" data_immatricolazione=\"\" idcliente=\"1\" idveicolo=\"1\" kilometri=\"\" idintervento=\"" + idIntervento + "\" nazione=\"1\" pathid=\"P1\" matrix_vehicle=\"0\" /></root>");
+            File.WriteAllText(tree.Temp("data.xml"), "<root><vehicles id=\"1\" category=\"CAR\" brand=\"FIAT\" model=\"Punto\" motor=\"1.2\" motorcode=\"188A4\" silhouette=\"\" period=\"2005\" targa=\"AB123CD\" telaio=\"ZFA1\" data_immatricolazione=\"\" idcliente=\"1\" idveicolo=\"" + idVeicolo + "\" kilometri=\"\" idintervento=\"" + idIntervento + "\" nazione=\"1\" pathid=\"P1\" matrix_vehicle=\"0\" /></root>");
             tree.Main("-t:10");
             return tree;
         }
@@ -244,6 +244,18 @@ namespace ClientManager.Tests
             Assert.Equal(2L, tree.Scalar("SELECT COUNT(*) FROM tblInterventi"));
             Assert.Equal("2", tree.Scalar("SELECT idIntervento FROM tblVeicoli").ToString());
             Assert.Equal(xml, File.ReadAllText(tree.Temp("data.xml")));
+        }
+
+        [Fact]
+        public void ANewInterventionWithNoVehicleIsRefused()
+        {
+            TestTree tree = Vehicle("", "0");
+            Form_Main main = Main("8");
+            Form_Interventi fi = Child<Form_Interventi>(main);
+            AnswerOk<Form_Message>();
+            Call(fi, "btn_new1_Click");
+            Assert.Null(Field<Form_AperturaIntervento>(fi, "frmAI"));
+            Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblInterventi"));
         }
 
         [Fact]

@@ -496,7 +496,7 @@ namespace ClientManager.Views.MdiChildform
         {
             try
             {
-                if(Variable._HTModello["idveicolo"] == "0")
+                if(Variable._HTModello["idveicolo"].ToString() == "0")
                 {
                     messageOK = new Form_Message("Infor", Program.GetString("IDC_IntQ1"),
                     Form_Message.TipoMessaggio.Informazione);
