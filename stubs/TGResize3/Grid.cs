@@ -1,6 +1,8 @@
 // Stand-in for TGResize3.Controls.TGR3DataGridView and its row types RigaGView, RigaGViewClienti,
 // RigaGViewVeicoli (outside UI sizing library TGResize3): a DataGridView with a hidden key column,
-// text and image columns, and row/title/image events raised from its own mouse events.
+// text and image columns, and row/title/image events raised from its own mouse events, after the click:
+// a click on any cell selects its row (RowSelect), then raises CellClick and, on an image cell, the
+// image button.
 // Column positions, as the forms read cells by index: rows added by hand (Rows.Add) take the columns
 // in the order they were added, the key at cell 0. When a list of rows is bound, the columns without
 // a row property (image columns) come first, then the bound ones in the order of the row type's
@@ -32,13 +34,15 @@ namespace TGResize3.Controls
         public event ImageButtonClickEventHandler ImageButtonClick;
         /// <summary>Header text of the image column under the mouse, "" once the mouse is elsewhere.</summary>
         public event SetLblInfoButtonEventHandler SetLblInfoButton;
-        /// <summary>Click on a row (outside image columns).</summary>
+        /// <summary>Click on a row (on any cell, before CellClick and ImageButtonClick).</summary>
         public event RowSelectEventHandler RowSelect;
         public event RowDoubleClickEventHandler RowDoubleClick;
 
         private string valueOrdered = string.Empty;
         private OrderDirection directionOrdered = OrderDirection.Ascending;
         private bool infoShown;
+        private bool mouseDown;
+        private DataGridViewCellEventArgs heldCellClick;
 
         public TGR3DataGridView()
         {
@@ -229,24 +233,50 @@ namespace TGResize3.Controls
                 TitleRowClick(Columns[e.ColumnIndex].Name, Columns[e.ColumnIndex].DataPropertyName);
         }
 
+        /// <summary>
+        /// Mono raises CellClick on mouse down, before it selects the clicked row, where .NET raises it
+        /// once the row is selected. A CellClick of a mouse press is held and raised with the click.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            mouseDown = true;
+            try { base.OnMouseDown(e); }
+            finally { mouseDown = false; }
+        }
+
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
+        {
+            if (mouseDown)
+                heldCellClick = e;
+            else
+                base.OnCellClick(e);
+        }
+
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseClick(e);
+            DataGridViewCellEventArgs cellClick = heldCellClick;
+            heldCellClick = null;
             if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                if (cellClick != null)
+                    base.OnCellClick(cellClick);
                 return;
+            }
             string name = Columns[e.ColumnIndex].Name, key = KeyOf(e.RowIndex);
             bool image = IsImageColumn(e.ColumnIndex);
             // Raised once the click is handled: a handler that removes the clicked row would
             // otherwise make the rest of Mono's click handling read a row that is gone.
+            // A click on any cell selects its row first; then come CellClick and, on an image
+            // cell, the image button.
             BeginInvoke((MethodInvoker)delegate
             {
-                if (image)
-                {
-                    if (ImageButtonClick != null)
-                        ImageButtonClick(name, key);
-                }
-                else if (RowSelect != null)
+                if (RowSelect != null)
                     RowSelect(key);
+                if (cellClick != null)
+                    base.OnCellClick(cellClick);
+                if (image && ImageButtonClick != null)
+                    ImageButtonClick(name, key);
             });
         }
 

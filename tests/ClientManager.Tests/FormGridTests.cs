@@ -18,7 +18,7 @@ namespace ClientManager.Tests
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
         /// <summary>A left click on a cell, through the grid's own mouse events.</summary>
-        private static void ClickCell(DataGridView grid, string column, int row)
+        internal static void ClickCell(DataGridView grid, string column, int row)
         {
             Rectangle r = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
             MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);

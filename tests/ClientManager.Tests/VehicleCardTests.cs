@@ -136,26 +136,26 @@ namespace ClientManager.Tests
             {
                 Call(main, "btn_Veicolo_Click");
                 Form_Veicoli list = Field<Form_Veicoli>(main, "frmVeicoli");
-                Field<Control>(list, "text_cerca").Text = "555";
                 Call(list, "btn_Cerca_Click");
                 DataGridView grid = Field<DataGridView>(list, "dgrid");
-                Assert.Equal(1, grid.Rows.Count);
-                Assert.Equal(new[] { "ZZ555ZZ", "VIN1", "FIAT" }, new[] { grid[3, 0].Value, grid[4, 0].Value, grid[5, 0].Value });
+                Func<string, int> row = plate => grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colonna1"].Value == plate).Index;
+                Assert.Equal(new[] { "ZZ555ZZ", "VIN1", "FIAT" }, new[] { grid[3, row("ZZ555ZZ")].Value, grid[4, row("ZZ555ZZ")].Value, grid[5, row("ZZ555ZZ")].Value });
 
-                grid.Rows[0].Selected = true;
-                Call(list, "OnRowSelect", "");
+                FormGridTests.ClickCell(grid, "colonna1", row("ZZ555ZZ"));
                 Assert.Contains("Verdi", Field<Control>(main, "label_View_Client").Text);
 
-                Call(list, "dgrid_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["colonna5"].Index, 0));
-                Form_NewCards card = Fill(Field<Form_NewCards>(list, "formNS"), "ZZ555ZZ");
-                Type(card, "text_telaio", "VIN2");
+                // Edit and Delete are pressed on rows not selected before: the click selects the row too.
+                FormGridTests.ClickCell(grid, "colonna5", row("KK666KK"));
+                Form_NewCards card = Field<Form_NewCards>(list, "formNS");
+                Assert.Equal("KK666KK", Field<Control>(card, "text_targa").Text);
+                Type(Fill(card, "KK666KK"), "text_telaio", "VIN2");
                 Call(card, "button_modifica_Click");
-                Assert.Equal("ZZ555ZZ VIN2, KK666KK VIN1", Scalar(tree, "SELECT group_concat(Targa || ' ' || Telaio, ', ') FROM (SELECT * FROM tblVeicoli ORDER BY idVeicolo)"));
+                Assert.Equal("ZZ555ZZ VIN1 7, KK666KK VIN2 0", Scalar(tree, "SELECT group_concat(Targa || ' ' || Telaio || ' ' || idCliente, ', ') FROM (SELECT * FROM tblVeicoli ORDER BY idVeicolo)"));
                 Assert.Contains("telaio=\"VIN2\" data_immatricolazione=\"", File.ReadAllText(tree.Temp("data.xml")));
-                Assert.Contains("idveicolo=\"5\"", File.ReadAllText(tree.Temp("data.xml")));
+                Assert.Contains("idveicolo=\"6\"", File.ReadAllText(tree.Temp("data.xml")));
 
                 using (Replies.With(DialogResult.OK))
-                    Call(list, "dgrid_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["colonna6"].Index, 0));
+                    FormGridTests.ClickCell(grid, "colonna6", row("ZZ555ZZ"));
             }
             Assert.Equal("6", Scalar(tree, "SELECT group_concat(idVeicolo) FROM tblVeicoli"));
         }
