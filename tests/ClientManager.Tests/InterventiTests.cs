@@ -72,7 +72,7 @@ namespace ClientManager.Tests
             Form_Main main = Main("7");
             {
                 Form_AperturaIntervento ai = Child<Form_AperturaIntervento>(main);
-                Assert.Equal(new[] { "Open", "Closed" }, Field<ComboBox>(ai, "combo_status").Items.Cast<string>());
+                Assert.Equal(new[] { "Open", "Closed", "None" }, Field<ComboBox>(ai, "combo_status").Items.Cast<string>());
                 Assert.Equal("Operator", Field<ComboBox>(ai, "combo_operatore").Text);
                 Field<ComboBox>(ai, "combo_tipo_intervento").SelectedIndex = 1;
                 Field<TextBox>(ai, "text_descrizione_1").Text = "engine noise";
@@ -263,8 +263,6 @@ namespace ClientManager.Tests
         {
             TestTree tree = Vehicle("1");
             Intervention(tree, "2026-01-10 09:00:00");
-            tree.Scalar("INSERT INTO tblTraduzioni (IDTraduzione, LCID, Descrizione) VALUES (90, 2057, 'OBD matrix')");
-            tree.Scalar("INSERT INTO tblTipoProva (IDTipoProva, Descrizione, tp_gruppo, IDTraduzione) VALUES (111, 'OBD matrix', 0, 90)");
             tree.Scalar("INSERT INTO tblProve (IDTipoProva, IDVeicolo, idIntervento, DataIns) VALUES (111, 1, 1, '2026-01-10 10:00:00'), (1, 1, 1, '2026-01-10 12:00:00')");
             tree.Scalar("INSERT INTO tblDati (IDProva, IDTipoDato, IDTipoUnitaMisura, Valore, Esito) VALUES (1, 1, 5, 'S42', 0), (2, 1, 1, '0.1', 1)");
             Form_Main main = Main("8");

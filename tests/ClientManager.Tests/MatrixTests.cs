@@ -20,18 +20,18 @@ namespace ClientManager.Tests
     {
         readonly TestTree tree = new TestTree();
 
-        /// <summary>Saves one trip of plate MTXn (session SESSIONn) through -t:999 -mtx:1.</summary>
-        void SaveTrip(int n)
+        /// <summary>Saves one trip of plate MTXn (session SESSIONn, a test of the given type) through -t:999 -mtx:1.</summary>
+        void SaveTrip(int n, int type = 7)
         {
             File.WriteAllText(tree.Temp("veh" + n + ".xml"), "<root><vehicles id='' category='1' brand='FIAT' model='PUNTO' motor='1.2' motorcode='188A4' silhouette='3P' period='2003' targa='MTX" + n + "' telaio='' data_immatricolazione='' idcliente='' idveicolo='' kilometri='' idintervento='' nazione='' pathid='a/b/12" + n + "' /></root>");
-            File.WriteAllText(tree.Temp("trip" + n + ".xml"), "<root><tblProve><S>1</S><TP>7</TP><D>20240101</D><E>1</E><tblDati><T>1</T><V>SESSION" + n + "</V><ED>1</ED></tblDati></tblProve></root>");
+            File.WriteAllText(tree.Temp("trip" + n + ".xml"), "<root><tblProve><S>1</S><TP>" + type + "</TP><D>20240101</D><E>1</E><tblDati><T>1</T><V>SESSION" + n + "</V><ED>1</ED></tblDati></tblProve></root>");
             tree.Main("-t:999", "-mtx:1", "-dataxml:" + tree.Temp("veh" + n + ".xml"), "-f:trip" + n + ".xml");
         }
 
         /// <summary>Two saved trips, then the archive window as -t:998 shows it, with plate MTX1 picked.</summary>
-        Form_Matrix Open()
+        Form_Matrix Open(int firstTestType = 7)
         {
-            SaveTrip(1);
+            SaveTrip(1, firstTestType);
             SaveTrip(2);
             TestTree.UseUpQuitMessages();
             Variable._FormIniziale = "998";
@@ -54,6 +54,18 @@ namespace ClientManager.Tests
                 Assert.Single(Field<ListView>(matrix, "list_data").Items);
                 ListView tests = Field<ListView>(matrix, "list_test");
                 Assert.Equal("SESSION1", tests.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+            }
+        }
+
+        [Fact]
+        public void AnObdMatrixTripIsListedWithTheOthers()
+        {
+            using (Form_Matrix matrix = Open(111))
+            {
+                Assert.Equal("SESSION1", Field<ListView>(matrix, "list_test").Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+                Field<ComboBox>(matrix, "combo_list_plate").SelectedItem = "MTX2";
+                Application.DoEvents();
+                Assert.Single(Field<ListView>(matrix, "list_data").Items);
             }
         }
 

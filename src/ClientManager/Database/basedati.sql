@@ -263,10 +263,12 @@ SELECT t.id, l.LCID, CASE l.LCID WHEN 1040 THEN t.it ELSE t.en END, '2024-01-01 
 FROM tblLCID l, (
             SELECT  1 AS id, 'Aperto' AS it, 'Open' AS en
   UNION ALL SELECT  2, 'Chiuso', 'Closed'
+  UNION ALL SELECT  3, 'Nessuno', 'None'
   UNION ALL SELECT 10, 'Tagliando', 'Service'
   UNION ALL SELECT 11, 'Riparazione', 'Repair'
   UNION ALL SELECT 12, 'Diagnosi', 'Diagnosis'
   UNION ALL SELECT 13, 'Revisione', 'Roadworthiness test'
+  UNION ALL SELECT 14, 'Matrice OBD', 'OBD matrix'
   UNION ALL SELECT 20, 'Nessuno', 'None'
   UNION ALL SELECT 21, 'Motore', 'Engine'
   UNION ALL SELECT 22, 'Freni', 'Brakes'
@@ -279,6 +281,8 @@ FROM tblLCID l, (
   UNION ALL SELECT 33, 'Autodiagnosi', 'Self-diagnosis'
   UNION ALL SELECT 34, 'File autodiagnosi', 'Self-diagnosis file'
   UNION ALL SELECT 35, 'Ricarica climatizzatore', 'Air-conditioning recharge'
+  UNION ALL SELECT 36, 'Matrice OBD', 'OBD matrix'
+  UNION ALL SELECT 37, 'Registrazione oscilloscopio', 'Oscilloscope recording'
   UNION ALL SELECT 40, 'CO', 'CO'
   UNION ALL SELECT 41, 'CO2', 'CO2'
   UNION ALL SELECT 42, 'HC', 'HC'
@@ -291,16 +295,18 @@ FROM tblLCID l, (
   UNION ALL SELECT 49, 'Titolo prova', 'Test title'
 ) t;
 
-INSERT INTO tblstatoIntervento     (id, IDTraduzione) VALUES (1, 1), (2, 2);
+-- state 0 and type 6: the interventions that -t:999 makes for an OBD trip
+INSERT INTO tblstatoIntervento     (id, IDTraduzione) VALUES (0, 3), (1, 1), (2, 2);
 INSERT INTO tblTipoIntervento      (idTipoIntervento, Descrizione, IDTraduzione) VALUES
-  (1, 'Service', 10), (2, 'Repair', 11), (3, 'Diagnosis', 12), (4, 'Roadworthiness test', 13);
+  (1, 'Service', 10), (2, 'Repair', 11), (3, 'Diagnosis', 12), (4, 'Roadworthiness test', 13), (6, 'OBD matrix', 14);
 INSERT INTO tblProblemaSegnalato   (id, IDTraduzione) VALUES (0, 20), (1, 21), (2, 22), (3, 23), (4, 24), (5, 25);
 INSERT INTO tblProblemaRiscontrato (id, IDTraduzione) VALUES (0, 20), (1, 21), (2, 22), (3, 23), (4, 24), (5, 25);
 INSERT INTO tblProblemaRisolto     (id, IDTraduzione) VALUES (0, 20), (1, 21), (2, 22), (3, 23), (4, 24), (5, 25);
 
 INSERT INTO tblTipoProva (IDTipoProva, Descrizione, Template, tp_gruppo, IDTraduzione) VALUES
   (1, 'Exhaust gas analysis', '', 1, 30), (2, 'Smoke opacity', '', 2, 31), (5, 'Oscilloscope', '', 5, 32),
-  (7, 'Self-diagnosis', '', 7, 33), (8, 'Self-diagnosis file', '', 8, 34), (10, 'Air-conditioning recharge', '', 10, 35);
+  (7, 'Self-diagnosis', '', 7, 33), (8, 'Self-diagnosis file', '', 8, 34), (10, 'Air-conditioning recharge', '', 10, 35),
+  (26, 'Oscilloscope recording', '', 5, 37), (111, 'OBD matrix', '', 0, 36);
 
 INSERT INTO tblTipoDato (IDTipoDato, Dato, idTraduzione) VALUES
   (1, 'CO', 40), (2, 'CO2', 41), (3, 'HC', 42), (4, 'O2', 43), (5, 'Lambda', 44), (6, 'Engine speed', 45),
