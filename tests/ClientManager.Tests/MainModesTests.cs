@@ -54,6 +54,29 @@ namespace ClientManager.Tests
         }
 
         [Fact]
+        public void PartsStartShowsANewOrder()
+        {
+            TestTree tree = new TestTree();
+            tree.Scalar("INSERT INTO tblOrdini (CodiceOrdine, TipoRichiesta, Stato) VALUES ('1', 'R', 1)");
+            string shown = null;
+            using (Timer timer = new Timer { Interval = 300 })
+            {
+                timer.Tick += delegate
+                {
+                    Form_Ricambi order = Application.OpenForms.OfType<Form_Ricambi>().FirstOrDefault(f => f.Visible);
+                    if (order == null) return;
+                    timer.Stop();
+                    shown = TestTree.Field<Control>(order, "text_ordine").Text;
+                    Application.OpenForms.OfType<Form_Main>().First().Close();
+                };
+                timer.Start();
+                tree.Main("-t:3", "-p:1");
+            }
+            Assert.Equal("2   " + DateTime.Today.ToShortDateString(), shown);
+            Assert.Equal("2 R 1", tree.Scalar("SELECT CodiceOrdine || ' ' || TipoRichiesta || ' ' || Stato FROM tblOrdini WHERE IDOrdine = 2 AND date(DataCreazione) = date('now', 'localtime')"));
+        }
+
+        [Fact]
         public void InterventionsButtonOpensTheVehicleInterventions()
         {
             TestTree tree = new TestTree();

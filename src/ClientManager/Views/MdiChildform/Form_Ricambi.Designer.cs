@@ -222,6 +222,7 @@ namespace ClientManager.Views.MdiChildform
             this.ShowInTaskbar = false;
             this.Text = "Form_Ricambi";
             this.Activated += new System.EventHandler(this.Form_Ricambi_Activated);
+            this.Load += new System.EventHandler(this.Form_Ricambi_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgrid)).EndInit();
             this.tgR3GroupBox1.ResumeLayout(false);
             this.tgR3GroupBox2.ResumeLayout(false);

@@ -14,7 +14,7 @@ namespace ClientManager.Views.MdiChildform
     /// <summary>
     /// Spare-parts order: shows one order of tblOrdini (code, date, vehicle) and the parts of
     /// tblMateriali linked to it through IDOrdine. Form_Main creates it in every mode and shows it
-    /// in mode 3; Form_Interventi.btn_ordina_Click opens it on the order it has just created.
+    /// in mode 3, where it starts on a new order; Form_Interventi.btn_ordina_Click opens it on the order it has just created.
     /// </summary>
     public partial class Form_Ricambi : TGR3FormBase, ITGR3FormChild, ITGR3SizedForm
     {
@@ -114,6 +114,46 @@ namespace ClientManager.Views.MdiChildform
                     dgrid.Rows.Add(new string[] { m["IDMateriale"].ToString(), m["Tipo"].ToString(), m["Codice"].ToString(),
                         m["Quantita"].ToString(), m["Produttore"].ToString(), m["Descrizione"].ToString() });
                 }
+            }
+            catch (Exception ex)
+            {
+                messageOK = new Form_Message("Generic Error", String.Format("{0}\r\n{1}\r\n{2}", ex.Message, ex.StackTrace, ex.TargetSite),
+                    Form_Message.TipoMessaggio.Errore);
+                messageOK.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Form_Main shows the form in mode 3 with no order loaded: it starts on a new order.
+        /// </summary>
+        private void Form_Ricambi_Load(object sender, EventArgs e)
+        {
+            if (_IDOrdine == "")
+                CreaNuovoOrdine();
+        }
+
+        /// <summary>
+        /// Adds an empty order (code = highest IDOrdine + 1, request type "R", today's date,
+        /// Stato 1) and shows it.
+        /// </summary>
+        private void CreaNuovoOrdine()
+        {
+            try
+            {
+                OleDbCommand command = new OleDbCommand("SELECT MAX(IDOrdine) AS lastID FROM tblOrdini", Variable.GlobalConnection);
+                int max = 0;
+                // On an empty table MAX returns DBNull, so numbering starts from 1.
+                try { max = Convert.ToInt32(command.ExecuteScalar()); }
+                catch { max = 0; }
+                command.CommandText = "INSERT INTO tblOrdini (CodiceOrdine,TipoRichiesta,DataCreazione,Stato) VALUES (?,?,?,1)";
+                command.Parameters.AddWithValue("@CodiceOrdine", Convert.ToString(max + 1));
+                command.Parameters.AddWithValue("@TipoRichiesta", "R");
+                command.Parameters.AddWithValue("@DataCreazione", DateTime.Today);
+                command.ExecuteNonQuery();
+                command.Parameters.Clear();
+                // @@IDENTITY is per connection: same command, right after the insert.
+                command.CommandText = "SELECT @@IDENTITY AS LASTID";
+                CaricaNuovoOrdine(Convert.ToString(command.ExecuteScalar()));
             }
             catch (Exception ex)
             {
