@@ -113,25 +113,7 @@ namespace PelmeLin
 		/// </summary>
 		public void CreaNuovoOrdine()
 		{
-			OleDbCommand command = new OleDbCommand("SELECT MAX(IDOrdine) AS lastID FROM tblOrdini", _frmMainSe.GblConn);
-			int i = 0;
-			try
-			{
-				i = Convert.ToInt32(command.ExecuteScalar());
-			}
-			catch
-			{
-				i = 0;
-			}
-			command.CommandText = "INSERT INTO tblOrdini (CodiceOrdine,TipoRichiesta,DataCreazione,Stato) VALUES (?,?,?,1)";
-			command.Parameters.AddWithValue("@CodiceOrdine", Convert.ToString(i + 1));
-			command.Parameters.AddWithValue("@TipoRichiesta", "R");
-			command.Parameters.AddWithValue("@DataCreazione", DateTime.Today);
-			command.ExecuteNonQuery();
-			command.Parameters.Clear();
-			// @@IDENTITY is per connection: same command, right after the insert.
-			command.CommandText = "SELECT @@IDENTITY AS LASTID";
-			CaricaNuovoOrdine(Convert.ToString(command.ExecuteScalar()));
+			CaricaNuovoOrdine(ClientManager.Views.MdiChildform.Form_Ricambi.InserisciNuovoOrdine(_frmMainSe.GblConn));
 		}
 
 		/// <summary>

@@ -14,7 +14,8 @@ namespace ClientManager.Views.MdiChildform
     /// <summary>
     /// Spare-parts order: shows one order of tblOrdini (code, date, vehicle) and the parts of
     /// tblMateriali linked to it through IDOrdine. Form_Main creates it in every mode and shows it
-    /// in mode 3, where it starts on a new order; Form_Interventi.btn_ordina_Click opens it on the order it has just created.
+    /// in mode 3, where it starts on a new order; Form_Interventi.btn_ordina_Click opens it on the
+    /// order it has just created.
     /// </summary>
     public partial class Form_Ricambi : TGR3FormBase, ITGR3FormChild, ITGR3SizedForm
     {
@@ -133,27 +134,13 @@ namespace ClientManager.Views.MdiChildform
         }
 
         /// <summary>
-        /// Adds an empty order (code = highest IDOrdine + 1, request type "R", today's date,
-        /// Stato 1) and shows it.
+        /// Adds an empty order and shows it.
         /// </summary>
         private void CreaNuovoOrdine()
         {
             try
             {
-                OleDbCommand command = new OleDbCommand("SELECT MAX(IDOrdine) AS lastID FROM tblOrdini", Variable.GlobalConnection);
-                int max = 0;
-                // On an empty table MAX returns DBNull, so numbering starts from 1.
-                try { max = Convert.ToInt32(command.ExecuteScalar()); }
-                catch { max = 0; }
-                command.CommandText = "INSERT INTO tblOrdini (CodiceOrdine,TipoRichiesta,DataCreazione,Stato) VALUES (?,?,?,1)";
-                command.Parameters.AddWithValue("@CodiceOrdine", Convert.ToString(max + 1));
-                command.Parameters.AddWithValue("@TipoRichiesta", "R");
-                command.Parameters.AddWithValue("@DataCreazione", DateTime.Today);
-                command.ExecuteNonQuery();
-                command.Parameters.Clear();
-                // @@IDENTITY is per connection: same command, right after the insert.
-                command.CommandText = "SELECT @@IDENTITY AS LASTID";
-                CaricaNuovoOrdine(Convert.ToString(command.ExecuteScalar()));
+                CaricaNuovoOrdine(InserisciNuovoOrdine(Variable.GlobalConnection));
             }
             catch (Exception ex)
             {
@@ -161,6 +148,28 @@ namespace ClientManager.Views.MdiChildform
                     Form_Message.TipoMessaggio.Errore);
                 messageOK.ShowDialog();
             }
+        }
+
+        /// <summary>
+        /// Inserts an empty order (code = highest IDOrdine + 1, request type "R", today's date,
+        /// Stato 1) and returns its IDOrdine.
+        /// </summary>
+        internal static string InserisciNuovoOrdine(OleDbConnection connection)
+        {
+            OleDbCommand command = new OleDbCommand("SELECT MAX(IDOrdine) AS lastID FROM tblOrdini", connection);
+            int max = 0;
+            // On an empty table MAX returns DBNull, so numbering starts from 1.
+            try { max = Convert.ToInt32(command.ExecuteScalar()); }
+            catch { max = 0; }
+            command.CommandText = "INSERT INTO tblOrdini (CodiceOrdine,TipoRichiesta,DataCreazione,Stato) VALUES (?,?,?,1)";
+            command.Parameters.AddWithValue("@CodiceOrdine", Convert.ToString(max + 1));
+            command.Parameters.AddWithValue("@TipoRichiesta", "R");
+            command.Parameters.AddWithValue("@DataCreazione", DateTime.Today);
+            command.ExecuteNonQuery();
+            command.Parameters.Clear();
+            // @@IDENTITY is per connection: same command, right after the insert.
+            command.CommandText = "SELECT @@IDENTITY AS LASTID";
+            return Convert.ToString(command.ExecuteScalar());
         }
 
         private void Form_Ricambi_Activated(object sender, EventArgs e)
