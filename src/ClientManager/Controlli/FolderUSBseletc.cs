@@ -40,6 +40,7 @@ namespace ClientManager.Controlli
             // processes the message afterwards.
             if (m.Msg == salvataggio.MessaggioExit)
             {
+                t1.Stop();
                 Close();
             }
             base.WndProc(ref m);
@@ -51,6 +52,8 @@ namespace ClientManager.Controlli
            
 
             ManagementObjectCollection Collection = getDrives();
+            if (Collection == null)
+                return;
 
 
             ManagementObjectCollection.ManagementObjectEnumerator ManagementObjectEnumerator = Collection.GetEnumerator();
@@ -418,7 +421,7 @@ namespace ClientManager.Controlli
         {
             // Repopulating clears the child nodes, which drops the selection. The selected text is
             // saved first, and the node with the same drive name is selected again afterwards.
-            string devpointselec = trvPC.SelectedNode.Text;
+            string devpointselec = trvPC.SelectedNode != null ? trvPC.SelectedNode.Text : null;
             popolazioneDriver();
             for (int cnt = 0; cnt < trvPC.Nodes[0].Nodes.Count; cnt++)
             {
@@ -431,6 +434,7 @@ namespace ClientManager.Controlli
 
         private void btnConferma_Click(object sender, EventArgs e)
         {
+            t1.Stop();
             if (trvPC.SelectedNode == null)
             {
                 path = "";
