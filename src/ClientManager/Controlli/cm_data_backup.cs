@@ -28,6 +28,7 @@ namespace ClientManager.Controlli
         private bool IDC4;
         private bool BRISATOR;
         private int archiviarestore;
+        private bool annullato;
         #endregion
         #region init
         public cm_data_backup(int[] arg)
@@ -50,7 +51,7 @@ namespace ClientManager.Controlli
 
             if (archiviarestore == 0)
             {
-                controlloPresenzafile(path);
+                annullato = controlloPresenzafile(path) == 1;
             }
             
             InitializeComponent();
@@ -87,8 +88,7 @@ namespace ClientManager.Controlli
                     switch (risposta.ToLower())
                     {
                         case "no":
-                            this.Close();
-                            break;
+                            return 1;
                         case "yes":
                             if (c == 1) { File.Delete(path + "\\cm\\clientmanager.zip"); }
                             break;
@@ -228,6 +228,11 @@ namespace ClientManager.Controlli
         /// </summary>
         private void cm_data_backup_Load(object sender, EventArgs e)
         {
+            if (annullato)
+            {
+                Close();
+                return;
+            }
 
             int idlogo = PelmeLin.frmMainSe.IDlogo;
             switch (idlogo)
