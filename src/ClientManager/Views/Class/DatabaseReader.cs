@@ -117,8 +117,8 @@ namespace ClientManager.Views.Class
             Variable.LangCommonCode = Program.brandVariable.BRAND_Lang;
             OleDbDataReader reader;
             // The list is read in the brand language first. If that query gives no rows,
-            // LangCommonCode is set to "en-GB" and the query runs again. The loop only ends once
-            // at least one row has been added.
+            // LangCommonCode is set to "en-GB" and the query runs again. The loop ends once at
+            // least one row has been added, or when the "en-GB" query also gives no rows.
             while (true)
             {
                 CMD.CommandText = "SELECT tblStatoIntervento.id, tblTraduzioni.Descrizione, tblStatoIntervento.IDTraduzione, tblLCID.CultureInfo FROM tblLCID INNER JOIN (tblStatoIntervento INNER JOIN tblTraduzioni ON tblStatoIntervento.IDTraduzione = tblTraduzioni.IDTraduzione) ON tblLCID.LCID = tblTraduzioni.LCID WHERE (((tblLCID.CultureInfo)=?));";
@@ -149,7 +149,7 @@ namespace ClientManager.Views.Class
                     }
                 }
                 reader.Close();
-                if (ix != 0)
+                if (ix != 0 || Variable.LangCommonCode == "en-GB")
                 {
                     break;
                 }
@@ -203,7 +203,7 @@ namespace ClientManager.Views.Class
                     }
                 }
                 reader.Close();
-                if (ix != 0)
+                if (ix != 0 || Variable.LangCommonCode == "en-GB")
                 {
                     break;
                 }
@@ -246,7 +246,7 @@ namespace ClientManager.Views.Class
                     }
                 }
                 reader.Close();
-                if (ix != 0)
+                if (ix != 0 || Variable.LangCommonCode == "en-GB")
                 {
                     break;
                 }
@@ -290,7 +290,7 @@ namespace ClientManager.Views.Class
                     }
                 }
                 reader.Close();
-                if (ix != 0)
+                if (ix != 0 || Variable.LangCommonCode == "en-GB")
                 {
                     break;
                 }
@@ -333,7 +333,7 @@ namespace ClientManager.Views.Class
                     }
                 }
                 reader.Close();
-                if (ix != 0)
+                if (ix != 0 || Variable.LangCommonCode == "en-GB")
                 {
                     break;
                 }
@@ -496,8 +496,10 @@ namespace ClientManager.Views.Class
                 info.Add("cellulare", reader[15].ToString());
                 info.Add("Email", reader[16].ToString());
                 // Only the first matching row is used.
+                reader.Close();
                 return;
             }
+            reader.Close();
         }
         /// <summary>
         /// FUnzione che recupera le informazioni del veicolo alla sua nascita
@@ -536,8 +538,10 @@ namespace ClientManager.Views.Class
                 dataRow["idintervento"] = reader[20].ToString();
                 dataRow["pathid"] = reader[22].ToString();
                 // Any later rows with the same plate are ignored.
+                reader.Close();
                 return;
             }
+            reader.Close();
             
         }
     }
