@@ -623,7 +623,7 @@ namespace ClientManager.Views.InputDialogs
 			{
 				if (this.archiviaRestore == 1)
 				{
-					flag2 = false;
+					flag2 = true;
 				}
 				else
 				{
@@ -724,6 +724,7 @@ namespace ClientManager.Views.InputDialogs
 					}
 					else
 					{
+						this.pathsave = "";
 						base.Close();
 					}
 				}
@@ -1184,7 +1185,17 @@ namespace ClientManager.Views.InputDialogs
 						Form_Backup.progressione(sender, 50);
 						File.Delete(text2);
 						Form_Backup.progressione(sender, 55);
-						this.analisiDatiRestore(bRAND_DataDir_Temp);
+						if (this.analisiDatiRestore(bRAND_DataDir_Temp) != 0)
+						{
+							base.Invoke(new MethodInvoker(this.messaggio_continue));
+							if (this.warning == "ANNULLA")
+							{
+								this.warning = "";
+								Form_Backup.found_error = true;
+								return;
+							}
+							this.warning = "";
+						}
 						string bRAND_DataDir_Data = Program.brandVariable.BRAND_DataDir_Data;
 						Form_Backup.progressione(sender, 60);
 						string text4 = Path.Combine(bRAND_DataDir_Temp, "cm\\data");
@@ -1263,8 +1274,8 @@ namespace ClientManager.Views.InputDialogs
 							}
 						}
 						Form_Backup.progressione(sender, 80);
-						// Any failure while moving files or creating the autodia folders is
-						// swallowed, so cleanup and the updater still run.
+						// Any failure while moving files or creating the autodia folders stops
+						// the restore before cleanup and the updater, so the temp folder is kept.
 						try
 						{
 							foreach (string text9 in Directory.GetFiles(text4, "*", SearchOption.AllDirectories))
@@ -1307,6 +1318,7 @@ namespace ClientManager.Views.InputDialogs
 						}
 						catch
 						{
+							throw;
 						}
 						Form_Backup.progressione(sender, 85);
 						Directory.Delete(bRAND_DataDir_Temp, true);
@@ -1338,6 +1350,7 @@ namespace ClientManager.Views.InputDialogs
 			{
 				// DoWork runs on a worker thread, so the error dialog is shown on the UI thread
 				// through Invoke.
+				Form_Backup.found_error = true;
 				this.error = string.Format("{0}\r\n{1}\r\n{2}", ex5.Message, ex5.StackTrace, ex5.TargetSite);
 				base.Invoke(new MethodInvoker(this.messaggio));
 			}
