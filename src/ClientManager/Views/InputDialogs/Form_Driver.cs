@@ -73,6 +73,8 @@ namespace ClientManager.Views.InputDialogs
         private void popolazioneDriver()
         {
             ManagementObjectCollection drives = getDrives();
+            if (drives == null)
+                return;
             ManagementObjectCollection.ManagementObjectEnumerator enumerator =
                 drives.GetEnumerator();
 
@@ -319,6 +321,7 @@ namespace ClientManager.Views.InputDialogs
             // DialogResult stays OK even when no drive was chosen. The caller must check
             // selectDriver, which is empty for no selection or for the root node (Level 0).
             DialogResult = DialogResult.OK;
+            t1.Stop();
             if(trvPC.SelectedNode == null)
             {
                 PelmeLin.salvataggio.selectDriver = "";
@@ -348,6 +351,7 @@ namespace ClientManager.Views.InputDialogs
         void OnClose()
         {
             // DialogResult is set before Close so that the caller of ShowDialog sees Cancel.
+            t1.Stop();
             this.DialogResult = DialogResult.Cancel;
             Close();
         }
@@ -393,7 +397,7 @@ namespace ClientManager.Views.InputDialogs
         {
             // Clearing the children drops the selected node, so the selection is remembered by
             // drive name and restored after the rebuild.
-            string text = trvPC.SelectedNode.Text;
+            string text = trvPC.SelectedNode?.Text;
             popolazioneDriver();
             for (int i = 0; i < trvPC.Nodes[0].Nodes.Count; i++)
             {
