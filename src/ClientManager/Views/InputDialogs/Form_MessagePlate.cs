@@ -274,6 +274,7 @@ namespace ClientManager.Views.InputDialogs
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
 
                 }
+                return;
             }
             if ((m.Msg == WindowMessagingHandler.Win32.AX4_CloseHW))
             {
@@ -284,15 +285,16 @@ namespace ClientManager.Views.InputDialogs
                     OnClose();
                 }
             }
-            // Every message, including the ones handled above, still reaches default processing.
+            // Every message except the foreground request, including the others handled above, reaches default processing.
             base.WndProc(ref m);
         }
         #endregion
         #region PULSANTI
         private void button_ok_Click(object sender, EventArgs e)
         {
-            // DialogResult is OK even when nothing is selected. In that case selectFormPlate keeps
-            // whatever value it held before.
+            // With nothing selected the dialog stays open and selectFormPlate is left untouched.
+            if (this.LST_Targhe.SelectedItems.Count == 0)
+                return;
             this.DialogResult = DialogResult.OK;
             this.dr = DialogResult;
             if (this.LST_Targhe.SelectedItems.Count != 0)
