@@ -157,6 +157,7 @@ namespace ClientManager.Views.InputDialogs
                     m.Result = System.IntPtr.Zero;
                     ClientManager.Views.Class.Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
             if (m.Msg == WindowMessagingHandler.Win32.AX4_CloseHW)
             {
@@ -165,7 +166,7 @@ namespace ClientManager.Views.InputDialogs
                 if (ClientManager.Views.Class.Program.checkEmbedded.IsAxone4 == true)
                     OnClose();
             }
-            // Default processing runs for every message, including the ones handled above.
+            // Default processing runs for every message except the foreground request handled above.
             base.WndProc(ref m);
         }
         #endregion
