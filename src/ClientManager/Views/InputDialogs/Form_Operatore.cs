@@ -110,7 +110,7 @@ namespace ClientManager.Views.InputDialogs
                         Item.ForeColor = Color.Red;
                         // The remembered selection is a semicolon-terminated list, for example
                         // "userA;userB;". This check keeps a name from being appended twice.
-                        if (!salvataggio.operatore_selezionato.Contains(users[i].InnerText))
+                        if (!(";" + salvataggio.operatore_selezionato).Contains(";" + users[i].InnerText + ";"))
                         {
                             salvataggio.operatore_selezionato = salvataggio.operatore_selezionato + users[i].InnerText + ";";
                         }
@@ -126,6 +126,7 @@ namespace ClientManager.Views.InputDialogs
                 // The error form is kept in message_YesNo so that ResizeForm and
                 // MoveToStartPositionFormContainerDialog also reach it.
                 message_YesNo = new Form_MessageYesNo("Generic Error", string.Format("{0}\r\n{1}\r\n{2}", ex.Message, ex.StackTrace, ex.TargetSite), Form_MessageYesNo.TipoMessaggio.Errore);
+                message_YesNo.ShowDialog();
             }
         }
 
@@ -258,7 +259,7 @@ namespace ClientManager.Views.InputDialogs
                             // "name;" removed, so "a;b;" becomes "a;".
                             if (users[j].Attributes["selected"].Value.ToString().ToLower() == "false")
                             {
-                                if (!userList.Contains(lstUser.SelectedItems[i].Text))
+                                if (!(";" + userList).Contains(";" + lstUser.SelectedItems[i].Text + ";"))
                                 {
                                     userList = userList + lstUser.SelectedItems[i].Text + ";";
                                 }
@@ -268,7 +269,7 @@ namespace ClientManager.Views.InputDialogs
                             }
                             else
                             {
-                                userList = userList.Replace(lstUser.SelectedItems[i].Text + ";", "");
+                                userList = (";" + userList).Replace(";" + lstUser.SelectedItems[i].Text + ";", ";").Substring(1);
                                 users[j].Attributes["selected"].Value = "false";
                                 lstUser.SelectedItems[i].ForeColor = Color.Black;
                             }
@@ -286,6 +287,7 @@ namespace ClientManager.Views.InputDialogs
             catch (Exception ex)
             {
                 message_YesNo = new Form_MessageYesNo("Generic Error", string.Format("{0}\r\n{1}\r\n{2}", ex.Message, ex.StackTrace, ex.TargetSite), Form_MessageYesNo.TipoMessaggio.Errore);
+                message_YesNo.ShowDialog();
             }
         }
     }
