@@ -4,7 +4,7 @@ using System.Data;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbDataReader
+    public sealed class OleDbDataReader : IDisposable
     {
         private readonly DataTableReader reader;
 
@@ -26,5 +26,7 @@ namespace System.Data.OleDb
         public DataTable GetSchemaTable() { return reader.GetSchemaTable(); }
 
         public void Close() { reader.Close(); }
+
+        public void Dispose() { Close(); }
     }
 }

@@ -295,6 +295,7 @@ namespace ClientManager.Views.MdiChildform
             catch (Exception ex)
             {
                 messageOK = new Form_Message("Generic Error", String.Format("{0}\r\n{1}\r\n{2}", ex.Message, ex.StackTrace, ex.TargetSite), Form_Message.TipoMessaggio.Errore);
+                messageOK.ShowDialog();
             }
         }
 
@@ -321,8 +322,8 @@ namespace ClientManager.Views.MdiChildform
             // The job is read a second time through a reader on the shared connection to fill the
             // note boxes and combos. Columns 6, 8, 10 and 12 are taken by position, so they depend
             // on the column order that "Select *" returns from tblInterventi.
-            OleDbCommand cmd = new OleDbCommand(sql, Variable.GlobalConnection);
-            OleDbDataReader rdr = cmd.ExecuteReader();
+            using (OleDbCommand cmd = new OleDbCommand(sql, Variable.GlobalConnection))
+            using (OleDbDataReader rdr = cmd.ExecuteReader())
 
             while (rdr.Read()) // caricamento form iniziale
             {
