@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -1299,7 +1300,7 @@ namespace ClientManager.Views.MdiChildform
 				string str = "";
 				// If several controls in the group are checked, the last one in Controls order
 				// wins. If none is checked, an empty string is stored.
-				foreach (RadioButton control in base.Controls)
+				foreach (RadioButton control in this.panel_content.Controls.OfType<RadioButton>())
 				{
 					if (!control.Checked || !(control.AccessibleName == "gbAlimentazione"))
 					{
@@ -1315,7 +1316,7 @@ namespace ClientManager.Views.MdiChildform
 				str = "";
 				// The AccessibleName values are case-sensitive group keys: "gbCarburante" and
 				// "gbcarburante2" are distinct and must match the designer exactly.
-				foreach (CheckBox checkBox in base.Controls)
+				foreach (CheckBox checkBox in this.panel_content.Controls.OfType<CheckBox>())
 				{
 					if (!checkBox.Checked || !(checkBox.AccessibleName == "gbCarburante"))
 					{
@@ -1325,7 +1326,7 @@ namespace ClientManager.Views.MdiChildform
 				}
 				item["carburante"] = str;
 				str = "";
-				foreach (CheckBox control in base.Controls)
+				foreach (CheckBox control in this.panel_content.Controls.OfType<CheckBox>())
 				{
 					if (!control.Checked || !(control.AccessibleName == "gbcarburante2"))
 					{
