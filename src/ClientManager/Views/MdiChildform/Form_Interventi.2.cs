@@ -257,14 +257,14 @@ namespace ClientManager.Views.MdiChildform
                     {
                         string comando = "DELETE FROM tblMateriali WHERE IDMateriale=?";
                         OleDbCommand cmd = new OleDbCommand(comando, Variable.GlobalConnection);
-                        // The first selected cell's value is taken as the material id. This relies
-                        // on full-row selection with the id in the first column.
-                        cmd.Parameters.AddWithValue("@IDMateriale", this.dgrid.SelectedCells[0].Value);
+                        // The first cell of the selected row is taken as the material id. This relies
+                        // on the id being in the first column.
+                        cmd.Parameters.AddWithValue("@IDMateriale", this.dgrid.SelectedRows[0].Cells[0].Value);
                         cmd.ExecuteNonQuery();
 
                         string cmdQueryFoto = " SELECT *  FROM tblFoto  WHERE IDMateriale=?";
                         OleDbDataAdapter MioOleDbDataAdapterFoto = new OleDbDataAdapter(cmdQueryFoto, Variable.GlobalConnection);
-                        MioOleDbDataAdapterFoto.SelectCommand.Parameters.AddWithValue("@IDMateriale", this.dgrid.SelectedCells[0].Value);
+                        MioOleDbDataAdapterFoto.SelectCommand.Parameters.AddWithValue("@IDMateriale", this.dgrid.SelectedRows[0].Cells[0].Value);
                         DataSet Mioda2 = new DataSet();
                         try
                         {
@@ -589,6 +589,7 @@ namespace ClientManager.Views.MdiChildform
                 txt_rproblema.Text = myR[8].ToString();
                 txt_intervento.Text = myR[10].ToString();
             }
+            myR.Close();
         }
         private void ClearPreviwInterventi()
         {
