@@ -177,6 +177,7 @@ namespace ClientManager.Views.MdiChildform
             catch (Exception e)
             {
                 messageOK = new Form_Message("Generic Error", string.Format("{0}\r\n{1}\r\n{2}", e.Message, e.StackTrace, e.TargetSite), Form_Message.TipoMessaggio.Errore);
+                messageOK.ShowDialog();
             }
         }
         public void LoadFirstTab()
@@ -437,8 +438,8 @@ namespace ClientManager.Views.MdiChildform
 					   " WHERE (((tblInterventi.idveicolo)=" + IDVeicolo + "));";
 
                 //lo eseguo in questo modo per farmi leggere la reader sà tutta la query
-                OleDbCommand command = new OleDbCommand(query, Variable.GlobalConnection);
-                OleDbDataReader reader = command.ExecuteReader();
+                using (OleDbCommand command = new OleDbCommand(query, Variable.GlobalConnection))
+                using (OleDbDataReader reader = command.ExecuteReader())
                 while (reader.Read())
                 {
 
