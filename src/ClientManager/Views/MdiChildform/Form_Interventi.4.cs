@@ -472,7 +472,7 @@ namespace ClientManager.Views.MdiChildform
                 }
 
                 // Test data is appended to the same temp XML file that the print form then opens.
-                if (DS.tblProve.Rows.Count != 0)
+                if (index < DS.tblProve.Rows.Count)
                 {
                     IO.AccodaData_Fam_e_Tit_ToXML(DS.tblProve.Rows[index]["idprova"].ToString(),
                         Path.Combine(Program.brandVariable.BRAND_DataDir_Temp, ConfigurationManager.AppSettings["FileStampaManutenzione"].ToString()));
@@ -553,7 +553,8 @@ namespace ClientManager.Views.MdiChildform
 
         private void btn_Matrix_Click(object sender, EventArgs e)
         {
-            // Needs a selected oscilloscope row, otherwise SelectedRows[0] throws.
+            // Needs a selected oscilloscope row, otherwise nothing is started.
+            if (data_oscillo.SelectedRows.Count == 0) return;
             StartObdMatrix(ObdMatrixIDOfSession(data_oscillo.SelectedRows[0]));
         }
 
