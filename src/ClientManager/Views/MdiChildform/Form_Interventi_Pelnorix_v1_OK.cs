@@ -634,10 +634,9 @@ namespace ClientManager.Views.MdiChildform
 		}//--------
 		private string OscilloUniFileOfProva(int indexOfRow)
 		{
-			// The index from the oscilloscope grid selection is used to pick among the selected
-			// rows of the test detail grid, so it must be lower than the number of rows selected
-			// there or the indexer throws.
-			return this.data_dettaglio_prove.SelectedRows[this.data_oscillo.SelectedRows[0].Index].Cells[3].Value.ToString();
+			// The given row index picks the row of the test detail grid, so it must be lower than
+			// the number of rows there or the indexer throws.
+			return this.data_dettaglio_prove.Rows[indexOfRow].Cells[3].Value.ToString();
 		}//-------
         private void tab_container_control_TabIndexChanged(object sender, EventArgs e)
         {
@@ -769,8 +768,8 @@ namespace ClientManager.Views.MdiChildform
 			bool flag2 = vehicle == "" || vehicle == "0" || !IsNumericId(vehicle);
 			if (!flag2)
 			{
-                // This needs a selected row in the job grid, or it throws.
-                string intervento = ((DataGridView)data_elenco).SelectedRows[0].Cells[1].Value.ToString();
+                // With no selected row in the job grid, the job id is treated as "0".
+                string intervento = ((DataGridView)data_elenco).SelectedRows.Count == 0 ? "0" : ((DataGridView)data_elenco).SelectedRows[0].Cells[1].Value.ToString();
 
 				if (intervento == "0")
 				{
