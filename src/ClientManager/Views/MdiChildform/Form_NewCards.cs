@@ -281,6 +281,7 @@ namespace ClientManager.Views.MdiChildform
             {
                 case "4":
                     this.PulisciCampi();
+                    this.PulisiciCampiCliente();
                     this.text_targa.Text = Variable._Targa;
                     Win32.AX4_KeyboardClose(Program.checkEmbedded.IsAxone4);
                     break;
@@ -318,9 +319,10 @@ namespace ClientManager.Views.MdiChildform
                     this.PulisiciCampiCliente();
                     break;
             }
-            // PulisiciCampiCliente also blanks the plate, chassis, notes and date. For every mode
-            // except "2", only the rif_targa block below refills them.
-            if (Variable._FormIniziale != "2")
+            // PulisiciCampiCliente also blanks the plate, chassis, notes and date. Mode "4" clears
+            // before writing its preset plate; for every other mode except "2", only the rif_targa
+            // block below refills them.
+            if (Variable._FormIniziale != "2" && Variable._FormIniziale != "4")
             {
                 this.PulisiciCampiCliente();
             }
@@ -622,7 +624,7 @@ namespace ClientManager.Views.MdiChildform
                 {
                     this.CaricaClientiPresenti(1, this.text_cerca.Text.ToString());
                 }
-                if (this.bc.Position > 0)
+                if (this.bc.Position >= 0)
                 {
                     this.combo_nazione.Text = Variable.invNazione[((DataRowView)this.bc.Current).Row[8].ToString()].ToString();
                 }
@@ -837,7 +839,7 @@ namespace ClientManager.Views.MdiChildform
                 {
                     this.idCliente.Text = this.IO.ReadIdClient(this.text_ragione_sociale.Text);
                 }
-                this.IO.UpdateVeicolo(row2, this.text_targa.Text, this.text_telaio.Text, this.text_note.Text, this.dataUc.Checked ? this.dataUc.Value.ToShortDateString().Replace("/", "") : "", this.combo_paese.SelectedIndex, Convert.ToInt32((this.idCliente.Text.ToString() == "") ? "0" : this.idCliente.Text.ToString()));
+                this.IO.UpdateVeicolo(row2, this.text_targa.Text, this.text_telaio.Text, this.text_note.Text, this.dataUc.Checked ? this.dataUc.Value.ToShortDateString().Replace("/", "") : "", int.Parse(Variable.Nazione[this.combo_paese.Text].ToString()), Convert.ToInt32((this.idCliente.Text.ToString() == "") ? "0" : this.idCliente.Text.ToString()));
                 this.IO.WriteFileVeicleXMLfromDR(row2, 0);
                 Program.StartExitProcedure();
                 return true;
