@@ -333,6 +333,9 @@ namespace ClientManager.Views.MdiChildform
                     return;
                 }
 
+                myHT["targa"] = myMessageTarga;
+                myHT["pathid"] = path_id;
+
                 XmlDocument xmlDoc = new XmlDocument();
 
                 string strFile = Program.brandVariable.BRAND_DataXml;
