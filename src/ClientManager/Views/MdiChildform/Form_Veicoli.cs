@@ -365,7 +365,7 @@ namespace ClientManager.Views.MdiChildform
         {
             formMain.SetSubTitle(Program.GetString("IDC_Vehicle_title"));
             formMain.SetTitle(Program.GetString("IDC_Client_Manager").ToUpper());
-            if (DS.tblVeicoli[0] == null) return;
+            if (DS.tblVeicoli.Rows.Count == 0 || DS.tblVeicoli[0] == null) return;
             string _idvSelected = DS.tblVeicoli[0]["idveicolo"].ToString();
             string _varianteSelected = DS.tblVeicoli[0]["VarianteVeicolo"].ToString();
             // Source priority for the list: a plate set by a row selection, then the current
