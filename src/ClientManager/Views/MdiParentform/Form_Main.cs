@@ -49,12 +49,13 @@ namespace ClientManager.Views.MdiParentform
             frmMain = this;
 
             DS = new GlobalDs();			
-            // The return value is ignored here. Form_Main_Load calls LoadStartUP again and checks
-            // it there.
-            LoadStartUP();
-            // For launch mode "2", an empty argument opens the search form. For the other modes
-            // the argument is ignored and the mode's own case runs.
-            Child_Forms_Show("");
+            // The return value is kept for Form_Main_Load, which checks it there.
+            startUpResult = LoadStartUP();
+            // Launch mode "2" is left to Form_Main_Load, which opens the search form and, for an
+            // intervention, the open-test form.
+            // For the other modes the argument is ignored and the mode's own case runs.
+            if (Variable._FormIniziale != "2")
+                Child_Forms_Show("");
 		}
 
         public Form_Main(string URLtoView, bool isCdBlu)
@@ -526,7 +527,7 @@ namespace ClientManager.Views.MdiParentform
         }
         private void Form_Main_Load(object sender, System.EventArgs e)
         {
-            int ret = LoadStartUP();
+            int ret = startUpResult;
             if (ret == 1) return;            
             
             // IO must exist before CaricaModelloDaHT and before btn_chiudi_Click in mode "4",
@@ -543,11 +544,10 @@ namespace ClientManager.Views.MdiParentform
             {
                 case "2":
                     myHT = df.GetSettings();
-                    // An idintervento of "0" or empty means there is no intervention to open, so
-                    // the search form is used. Any other value opens the open-test form.
-                    if (Variable._HTModello["idintervento"].ToString() == "0" || Variable._HTModello["idintervento"].ToString() == "")
-                        this.Child_Forms_Show("");
-                    else
+                    // The search form is always opened, since the search button shows it. An
+                    // idintervento other than "0" or empty also opens the open-test form.
+                    this.Child_Forms_Show("");
+                    if (Variable._HTModello["idintervento"].ToString() != "0" && Variable._HTModello["idintervento"].ToString() != "")
                         this.Child_Forms_Show("2-");
                     break;
                 case "3":
@@ -635,9 +635,8 @@ namespace ClientManager.Views.MdiParentform
             }
 
             // Reached only after the connection has opened. On failure these child forms stay
-            // unassigned and Form_Main_Load stops before using them. LoadStartUP runs from both
-            // the constructor and Form_Main_Load, so each run replaces these instances and opens a
-            // new connection.
+            // unassigned and Form_Main_Load stops before using them. LoadStartUP runs once, from
+            // the constructor, and Form_Main_Load reuses its result.
             frmVeicoli = new ClientManager.Views.MdiChildform.Form_Veicoli(this, frmMain);
             frmNS = new ClientManager.Views.MdiChildform.Form_NewCards(this, frmMain);
             frmClienti = new ClientManager.Views.MdiChildform.Form_Clienti(this, frmMain);
@@ -924,6 +923,10 @@ namespace ClientManager.Views.MdiParentform
         /// Alternation counter used by Child_Forms_Show: 0 means the next call shows the form.
         /// </summary>
         private int show = 0;
+        /// <summary>
+        /// Result of the LoadStartUP call made by the constructor: 1 means startup failed.
+        /// </summary>
+        private int startUpResult;
         private bool pluggedIN;
         #endregion
 	}
