@@ -811,10 +811,14 @@ namespace ClientManager.Views.MdiParentform
 
                 List<string> arrataux = new List<string>();
                 int nelementi = 0;
-                // No fallback here. A plate or vehicle id missing from the maps throws and ends in
-                // the error dialog, leaving list_data already cleared.
-                int idVeicolo = targaIDVeicolo[_targa.ToUpper()];
-                arrataux = prove[idVeicolo.ToString()];
+                // A plate missing from the map falls back to vehicle id 0, and a vehicle with no
+                // recorded tests gets an empty list, so list_data ends up empty.
+                int idVeicolo = 0;
+                targaIDVeicolo.TryGetValue(_targa.ToUpper(), out idVeicolo);
+                if (!prove.TryGetValue(idVeicolo.ToString(), out arrataux))
+                {
+                    arrataux = new List<string>();
+                }
                 List<string> sessioni = new List<string>();
                 // Same grouping as in _readData: distinct session keys in first-seen order, then a
                 // count per key.
@@ -1001,8 +1005,8 @@ namespace ClientManager.Views.MdiParentform
             {
                 noTastiera(null, null);
                 // Needs a day chosen in list_data; dataIntervento is set only by
-                // list_data_SelectedIndexChanged.
-                if (dataIntervento == "")
+                // list_data_SelectedIndexChanged. A test row must also be chosen in list_test.
+                if (dataIntervento == "" || _dataselezionata == "")
                 {
                     return;
                 }
@@ -1452,6 +1456,7 @@ namespace ClientManager.Views.MdiParentform
                 string data = list_data.SelectedItems[0].Text;
                 dataIntervento = data;
                 _giorno = data;
+                _dataselezionata = "";
                 selezione();
             }
 
