@@ -475,9 +475,9 @@ namespace ClientManager.Views.MdiParentform
         private void Form_Stampe_Load(object sender, EventArgs e)
         {
             this.OnLoad();
-            // This is a static event, so the handler stays attached to the system event after the
-            // form closes.
+            // This is a static event, so the handler is detached when the form closes.
             SystemEvents.DisplaySettingsChanged += this.displaySettingsChanged;
+            this.FormClosed += (s, a) => SystemEvents.DisplaySettingsChanged -= this.displaySettingsChanged;
 
             this.destTemplate = DatabaseReader.MoveTemplateRunning();
 
