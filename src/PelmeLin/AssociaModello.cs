@@ -212,7 +212,7 @@ namespace PelmeLin
         {
             // An empty id means the selection is incomplete: the dialog stays open, nothing is
             // saved and status keeps its value.
-            if(HTM["id"].ToString() == "")
+            if(HTM == null || HTM["id"] == null || HTM["id"].ToString() == "")
             {
                 if (IDC4 || BRISATOR)
                 {
