@@ -47,7 +47,8 @@ namespace PelmeLin
 
                 g.FillRectangle(new SolidBrush(base.BackColor), r);
 
-                g.DrawImage(this.Image, new Point(5, (r.Height - this.Image.Height) / 2 + 1));
+                if (this.Image != null)
+                    g.DrawImage(this.Image, new Point(5, (r.Height - this.Image.Height) / 2 + 1));
 
                 g.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), new PointF(3, r.Height / 2 - sz.Height / 2 - 1));
             }
@@ -62,7 +63,8 @@ namespace PelmeLin
 
 				// The disabled image is placed using the enabled Image's height, so both images
 				// are expected to be the same size.
-				g.DrawImage(imageDisabled, new Point(5, (r.Height - this.Image.Height) / 2 + 1));
+				if (imageDisabled != null && this.Image != null)
+					g.DrawImage(imageDisabled, new Point(5, (r.Height - this.Image.Height) / 2 + 1));
 			}
 			else
 			{
