@@ -91,8 +91,9 @@ namespace PelmeLin.ColumnStyles
                     }
                     catch
                     {
-                        // A missing file is not cached, so the box and log entry repeat on every
-                        // repaint of that row.
+                        // A missing file is cached as no image, so the box and log entry appear
+                        // once per name.
+                        m_HtImages[nameImg] = null;
                         string msg = m_ResourceManager.GetString("The_image_file") + " " + Application.StartupPath 
                                      + "\\" + _priorityImagesPath + nameImg + m_ResourceManager.GetString("gif_was_not_found");
                         MessageBox.Show(msg, m_ResourceManager.GetString("File_Not_Found"));
