@@ -116,7 +116,7 @@ namespace PelmeLin
 				// Here the incoming value is display text, so lookup runs the other way,
 				// DisplayMember to ValueMember; this must mirror GetColumnValueAtRow or edits
 				// would store the wrong column.
-				if (value.Equals(cmdDv[i][comboBox.DisplayMember]))
+				if (object.Equals(value, cmdDv[i][comboBox.DisplayMember]))
 				{
 					break;
 				}
