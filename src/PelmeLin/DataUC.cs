@@ -25,8 +25,8 @@ namespace PelmeLin
 		public static extern int SendMessage(
 		int hWnd ,  // handle to destination window
 		UInt32 Msg ,  // message
-		long wParam ,  // first message parameter
-		long lParam    // second message parameter
+		int wParam ,  // first message parameter
+		int lParam    // second message parameter
 		);
 		#endregion "Test Prese Connesse"
 		private void Edit_Focus(object sender, System.EventArgs e) 
