@@ -559,6 +559,7 @@ namespace PelmeLin
                     {
                         System.Windows.Forms.MessageBox.Show(E.Message);
                     }
+                    throw;
                 }
 
                 OleDbCommand cmdInsAcc = new OleDbCommand("SELECT @@IDENTITY", cmdInsert.Connection);
