@@ -159,6 +159,7 @@ namespace PelmeLin
                 // A return of 0 means the header insert failed and has already logged the error,
                 // so no body rows are written. When that happens, Status is Error and the next
                 // check returns.
+                _Status = InputOutput.StatusClassIO.Ok;
                 int num1 = this.SalvaDatiManutenzioneTestata(idVeicolo, FileDaSalvare, idIntervento);
                 if (num1 > 0)
                     this.SalvaDatiManutenzioneCorpo(FileDaSalvare, num1.ToString());
@@ -465,6 +466,7 @@ namespace PelmeLin
                 Form custMsg = message.Draw("Error WriteFileLogo() : \r\n" + string.Format("{0}\r\n{1}\r\n{2}", mess.Message, mess.StackTrace,mess.TargetSite), "Error",
                                                      MessageBoxIcon.Asterisk, MessageBoxButtons.OK);
                 custMsg.TopMost = true;
+                custMsg.ShowDialog();
             }
 
             return (int)this._Status;
