@@ -200,7 +200,9 @@ namespace PelmeLin
 							+"LEFT JOIN tblTraduzioni AS tblTraduzioni_1 "
 							+" ON tblProblemaRisolto.IDTraduzione = tblTraduzioni_1.IDTraduzione "
 							+" WHERE tblInterventi.idveicolo=" + idVeicolo 
-							+ " and tblTraduzioni.LCID=" + Lingua + " and tblTraduzioni_2.LCID=" + Lingua + " and tblTraduzioni_1.LCID=" + Lingua;
+							+ " and (tblTraduzioni.LCID=" + Lingua + " or tblTraduzioni.LCID Is Null)"
+							+ " and (tblTraduzioni_2.LCID=" + Lingua + " or tblTraduzioni_2.LCID Is Null)"
+							+ " and (tblTraduzioni_1.LCID=" + Lingua + " or tblTraduzioni_1.LCID Is Null)";
 	
 						dec.Fill(ds,"problemi");
 						//' SELETECT problemi,' tblProblemi' (fine)
@@ -494,6 +496,21 @@ namespace PelmeLin
 					// data XML are used instead.
 					XmlDocument FileVeicoloXml = new XmlDocument();
 					FileVeicoloXml.Load(Program.brandVariable.BRAND_DataXml);
+
+					if (myRow == null)
+					{
+						DataTable tFam = new DataTable();
+						tFam.Columns.Add("Valore", typeof(System.String));
+						myRow = tFam.NewRow();
+						myRow["Valore"] = "";
+					}
+					if (myRowTit == null)
+					{
+						DataTable tTit = new DataTable();
+						tTit.Columns.Add("Valore", typeof(System.String));
+						myRowTit = tTit.NewRow();
+						myRowTit["Valore"] = "";
+					}
 
 					if (myRow == null || myRow["Valore"] == null ||  myRow["Valore"].ToString() == "")
 					{
