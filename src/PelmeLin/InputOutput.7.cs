@@ -50,9 +50,10 @@ namespace PelmeLin
             try
             {
 
-                // Opens its own connection into the shared _Conn field, replacing whatever
-                // connection the field held before; this connection is never closed here.
+                // Opens its own connection into the shared _Conn field, closing the connection
+                // this object opened itself before; the new connection stays open here.
                 string ConnTmp = "Data Source=" + Program.brandVariable.BRAND_DataDir_Data + "\\clientmanager\\basedati.mdb;Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;Persist Security Info=False;";
+                if (_Conn != null && ConnLocale) _Conn.Close();
                 _Conn = new OleDbConnection(ConnTmp);
                 _Conn.Open();
                 OleDbCommand cmd = new OleDbCommand();
@@ -77,6 +78,7 @@ namespace PelmeLin
                         _risultato.Add(elemento);
 
                 }
+                reader.Close();
 
             }
             catch (Exception e1)
@@ -211,9 +213,9 @@ namespace PelmeLin
                 {
                     indici++;
                 }// fine while
-                // Returns false when the plate is unknown. This early return leaves the reader
-                // open on the shared connection.
-                if (indici == 0) { return false; }
+                // Returns false when the plate is unknown. The reader is closed before this
+                // early return.
+                if (indici == 0) { reader.Close(); return false; }
                 // fine primo while
                 reader.Close();
                 //già esiste
@@ -250,6 +252,7 @@ namespace PelmeLin
                 {
                     nota = reader[0].ToString();
                 }
+                reader.Close();
                 return nota;
             }
             catch (Exception e1)
@@ -302,11 +305,12 @@ namespace PelmeLin
                 // Se trovo anche solo una targa mi fermo
                 while (reader.Read())
                 {
-                    // Returns on the first row found; the reader is left open on the shared
-                    // connection.
+                    // Returns on the first row found, after closing the reader.
+                    reader.Close();
                     return true;
                 }
 
+                reader.Close();
                 return false;
             }
             catch
@@ -363,7 +367,7 @@ namespace PelmeLin
                 // Verifico se la targa è già presente.
                 // Nel caso aggiungo un numero progressivo tra parentesi quadra e lo testo nuovamente
                 int inc = 1;
-                // Each check opens a reader on _Conn without closing it.
+                // Each check opens and closes a reader on _Conn.
                 while (ExistTarga(targa))
                 {
                     targa = string.Format("{0} [{1}]", new_plate, inc);
@@ -410,6 +414,7 @@ namespace PelmeLin
                     // plate give one combined string, for example "12" and "7" become "127".
                     _idVeicolo += reader[0].ToString();
                 }
+                reader.Close();
                 return _idVeicolo;
             }
             catch (Exception e1)
@@ -437,6 +442,7 @@ namespace PelmeLin
                 {
                     idintervento.Add(reader[0].ToString());
                 }
+                reader.Close();
                 return idintervento;
             }
             catch (Exception e1)
@@ -673,6 +679,7 @@ namespace PelmeLin
                     {
                     }
                 }
+                reader.Close();
             }
             catch (Exception e1)
             {
@@ -718,6 +725,7 @@ namespace PelmeLin
                 cercoil = reader[0].ToString() + " " + reader[1].ToString();
                 break;
             }
+            reader.Close();
 
 
             return cercoil;
