@@ -281,7 +281,10 @@ public class DifferentFunctions
                 // so the same template can be filled again.
                 sb.Remove(indexOpen + TAGOpen.Length, indexClose - (indexOpen + TAGOpen.Length));
                 sb.Insert(indexOpen + TAGOpen.Length, Valore);
+                indexClose = indexOpen + TAGOpen.Length + Valore.Length;
             }
+            if (indexClose < 0)
+                break;
             index = indexClose + TAGClose.Length;
 
         }
@@ -308,7 +311,10 @@ public class DifferentFunctions
             {
                 sb.Remove(indexOpen + TAGOpen.Length, indexClose - (indexOpen + TAGOpen.Length));
                 sb.Insert(indexOpen + TAGOpen.Length, Valore);
+                indexClose = indexOpen + TAGOpen.Length + Valore.Length;
             }
+            if (indexClose < 0)
+                break;
             index = indexClose + TAGClose.Length;
 
         }
@@ -335,7 +341,12 @@ public class DifferentFunctions
             {
                 sb.Remove(indexOpen, indexClose - (indexOpen - TAGClose.Length));
                 sb.Insert(indexOpen,  Valore);
+                indexClose = indexOpen + Valore.Length;
             }
+            else if (indexClose < 0)
+                break;
+            else
+                indexClose += TAGClose.Length;
             index = indexClose;
             
         }
@@ -826,8 +837,8 @@ public class Translate
         {
             // Fill runs on the shared connection into the "tblTraduzioni" table of the main
             // DataSet. Any failure is swallowed and the method returns silently.
-            dataAdapter.Fill(_frmMainSe.DS, "tblTraduzioni");
             _frmMainSe.DS.tblTraduzioni.Clear();
+            dataAdapter.Fill(_frmMainSe.DS, "tblTraduzioni");
         }
         catch
         {
