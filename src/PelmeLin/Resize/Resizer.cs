@@ -633,11 +633,11 @@ namespace PelmeLin.Resize
             int width_panelLeft = 0;
             try
             {
-                // When there is no panelLeft, the indexer returns null and the catch uses the form
-                // width. With a full-width panel, factor_width then divides by zero.
+                // When there is no panelLeft, the indexer returns null and the catch reserves no
+                // strip, so the horizontal factor uses the whole width.
                 width_panelLeft = form.Controls["panelLeft"].Width;
             }
-            catch { width_panelLeft = form.Width; }
+            catch { width_panelLeft = 0; }
 
             ResizeAllZenlenor(form.Controls, new SizeF(width, height), new SizeF(width_original, height_original), width_panelLeft);
         }
@@ -664,7 +664,7 @@ namespace PelmeLin.Resize
                 foreach (Image img in imgList.Images)
                 {
                     Image new_image = ResizeImage(img);
-                    listTemp.Images.Add(new_image, imgList.TransparentColor);
+                    listTemp.Images.Add(new Bitmap(new_image), imgList.TransparentColor);
                     new_image.Dispose();
                 }
 
@@ -1586,11 +1586,9 @@ namespace PelmeLin.Resize
             widget_com.Size = new Size(new_width, new_heigth);
             widget_com.Location = new Point(new_x, new_y);
 
-            // The integer division oldSize/newSize truncates, so on any enlargement the tab item
-            // height becomes 0, and it stays the same only for unchanged or exactly multiple
-            // ratios.
+            // The tab item height follows the newSize/oldSize height ratio.
             if (widget_com is TabControl)
-                ((TabControl)widget_com).ItemSize = new Size(((TabControl)widget_com).ItemSize.Width, ((TabControl)widget_com).ItemSize.Height * (int)(oldSize.Height / newSize.Height));
+                ((TabControl)widget_com).ItemSize = new Size(((TabControl)widget_com).ItemSize.Width, (int)(((TabControl)widget_com).ItemSize.Height * (newSize.Height / oldSize.Height)));
 
             return new SizeF(new_width, new_heigth);
         }
@@ -1638,10 +1636,9 @@ namespace PelmeLin.Resize
             widget_com.Size = new Size(new_width, new_heigth);
             widget_com.Location = new Point(new_x, new_y);
 
-            // The cast to int truncates the factor before multiplying, so a vertical factor of 1.7
-            // doubles nothing (x1) and one below 1 gives a tab height of 0.
+            // The tab item height is scaled by the vertical factor.
             if (widget_com is TabControl)
-                ((TabControl)widget_com).ItemSize = new Size(((TabControl)widget_com).ItemSize.Width, ((TabControl)widget_com).ItemSize.Height * (int)verticalFactor);
+                ((TabControl)widget_com).ItemSize = new Size(((TabControl)widget_com).ItemSize.Width, (int)(((TabControl)widget_com).ItemSize.Height * verticalFactor));
 
             return new SizeF(new_width, new_heigth);
         }
@@ -1767,10 +1764,9 @@ namespace PelmeLin.Resize
             else
             {
 
-                // Uses Form.ActiveForm, not the form passed in, so the active form must have
-                // panelBottom.
-                Control pannelLeft = Form.ActiveForm.Controls["panelLeft"];
-                Control pannelBottom = Form.ActiveForm.Controls["panelBottom"];
+                // Uses the form passed in, so that form must have panelBottom.
+                Control pannelLeft = form.Controls["panelLeft"];
+                Control pannelBottom = form.Controls["panelBottom"];
 
                 pannelBottom.Location = new Point(pannelBottom.Location.X, form.Height - pannelBottom.Height);
 
@@ -1799,14 +1795,14 @@ namespace PelmeLin.Resize
                     case "CMButton":
                     case "Button":
                     case "BtnExt":
-                        // Plain Button and CMButton instances throw InvalidCastException here,
-                        // because the cast is to BtnExt.
-                        BtnExt button1 = (BtnExt)obj;
+                        // Only BtnExt instances also have a disabled image to scale.
+                        Button button1 = (Button)obj;
                         if (button1.Image != null)
                         {
                             button1.Image = ResizeImageZenlenor(button1.Image, newSize, oldSize, false, 0);
 
-                            button1.ImageDisabled = ResizeImageZenlenor(button1.ImageDisabled, newSize, oldSize, false, 0);
+                            if (button1 is BtnExt)
+                                ((BtnExt)button1).ImageDisabled = ResizeImageZenlenor(((BtnExt)button1).ImageDisabled, newSize, oldSize, false, 0);
 
 
                         }
