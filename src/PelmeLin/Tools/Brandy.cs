@@ -39,13 +39,15 @@ namespace PelmeLin.Tools
 		{
 		}
 		/// <summary>
-		/// Clears the shared statics, so a later Instance() call rebuilds both the wrapper and the
-		/// implementation.
+		/// Clears the shared statics when no newer wrapper exists, so a later Instance() call
+		/// rebuilds both the wrapper and the implementation.
 		/// </summary>
 		~Brandy()
 		{
-			instance = null;
-			wrapper = null;
+			if (wrapper == null)
+			{
+				instance = null;
+			}
 		}
 		
 		//--------------------------------------
