@@ -40,9 +40,9 @@ namespace PelmeLin
 		{
 			// The fields are loaded only when ProxyActive is true; otherwise they keep their
 			// defaults and the proxy stays inactive.
-			if(Convert.ToBoolean(_frmMainSe.myHT[("ProxyActive")]))
+			m_bActiveProxy = Convert.ToBoolean(_frmMainSe.myHT[("ProxyActive")]);
+			if(m_bActiveProxy)
 			{
-				m_bActiveProxy = Convert.ToBoolean(_frmMainSe.myHT[("ProxyActive")]);
 				m_sAddress =Convert.ToString(_frmMainSe.myHT[("ProxyAddress")]);
 				m_iPort = Convert.ToInt32(_frmMainSe.myHT[("ProxyPort")]);
 				m_sUserName = Convert.ToString(_frmMainSe.myHT[("ProxyUserName")]);
