@@ -16,7 +16,7 @@ namespace PelmeLin
     public class frmAperturaIntervento : System.Windows.Forms.Form
     {
         [DllImport("user32.dll")]
-        public static extern Int32 SendMessage(Int32 hWnd, UInt32 Msg, long wParam, long lParam);
+        public static extern Int32 SendMessage(Int32 hWnd, UInt32 Msg, Int32 wParam, Int32 lParam);
 
         const Int32 HWND_BROADCAST = 0xFFFF ;
 
@@ -172,6 +172,7 @@ namespace PelmeLin
 		{
 			if( disposing )
 			{
+				SystemEvents.DisplaySettingsChanged -= new System.EventHandler(this.displaySettingsChanged);
 				if(components != null)
 				{
 					components.Dispose();
