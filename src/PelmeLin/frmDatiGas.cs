@@ -108,6 +108,7 @@ namespace PelmeLin
             {
                 components.Dispose();
             }
+            SystemEvents.DisplaySettingsChanged -= new EventHandler(displaySettingsChanged);
             base.Dispose(disposing);
         }
 
