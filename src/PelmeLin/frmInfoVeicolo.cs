@@ -717,6 +717,7 @@ namespace PelmeLin
 
 		private void frmInfoVeicolo_Closed(object sender, EventArgs e)
 		{
+			Microsoft.Win32.SystemEvents.DisplaySettingsChanged -= new EventHandler(displaySettingsChanged);
 			// Hands this dialog's result to the main form.
 			_frmMain.DialogResult = DialogResult;
 		}
