@@ -183,6 +183,7 @@ namespace PelmeLin {
         {
             if( disposing )
             {
+                Microsoft.Win32.SystemEvents.DisplaySettingsChanged -= new EventHandler(displaySettingsChanged);
                 if( components != null )
                     components.Dispose();
             }
@@ -2105,6 +2106,8 @@ namespace PelmeLin {
                     Form msg = messaggiInfo.Draw(IO.Traduci("ord37", "Procedere con l'eliminazione?"), "Question", MessageBoxIcon.Question, MessageBoxButtons.YesNo);
                     msg.ShowDialog();
                 }
+                else if (MessageBox.Show(IO.Traduci("ord37", "Procedere con l'eliminazione?"), "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    return;
                 
                 if (messaggiInfo.DialogRetur().ToLower() == "no")
                     return;
@@ -2166,6 +2169,8 @@ namespace PelmeLin {
                     Form msg = messaggiInfo.Draw(IO.Traduci("ord37", "Procedere con l'eliminazione?"), "Question", MessageBoxIcon.Question, MessageBoxButtons.YesNo);
                     msg.ShowDialog();
                 }
+                else if (MessageBox.Show(IO.Traduci("ord37", "Procedere con l'eliminazione?"), "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    return;
                 if (messaggiInfo.DialogRetur().ToLower() == "no")
                     return;
 
@@ -2238,6 +2243,8 @@ namespace PelmeLin {
                     Form msg = messaggiInfo.Draw(IO.Traduci("ord37", "Procedere con l'eliminazione?"), "Question", MessageBoxIcon.Question, MessageBoxButtons.YesNo);
                     msg.ShowDialog();
                 }
+                else if (MessageBox.Show(IO.Traduci("ord37", "Procedere con l'eliminazione?"), "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    return;
 
                 if (messaggiInfo.DialogRetur().ToLower() == "no")
                     return;
