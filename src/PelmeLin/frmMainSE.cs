@@ -491,7 +491,7 @@ namespace PelmeLin
 							case "":StartExitProcedure(); break;
 							case "sr-Cyrl": langISO = "sr-SP-Cyrl"; break;
 							case "sr-Latn": Trace.WriteLine("case sr-Latn= "); langISO = "sr";Trace.WriteLine("langISO= "+langISO); break;
-							case "uz-Cyrl": langISO = "Cuz-UZ-Cyrl"; break;
+							case "uz-Cyrl": langISO = "uz-UZ-Cyrl"; break;
 							case "uz-Latn": langISO = "uz-UZ-Latn"; break;
 							case "az-Cyrl": langISO = "az-AZ-Cyrl"; break;
 							case "az-Latn": langISO = "az-AZ-Latn"; break;
@@ -2765,8 +2765,8 @@ namespace PelmeLin
 		/// <summary>
 		/// Undoes SiTastiera. With FormFiglioFiglio set, only that form is restored and the
 		/// reference is cleared; otherwise every current child gets its saved size back. A child
-		/// opened after the keyboard appeared has no saved entry, and the indexer throws
-		/// KeyNotFoundException. The dictionary is emptied afterwards so the next show saves fresh
+		/// opened after the keyboard appeared has no saved entry and keeps its current size. The
+		/// dictionary is emptied afterwards so the next show saves fresh
 		/// sizes.
 		/// </summary>
 		private void noTastiera()
@@ -2779,7 +2779,7 @@ namespace PelmeLin
 				if (salvataggio.originalSize.Count == 0) return;
 				for (int i=0; i<fs.Length; i++)                    
 				{
-					if (salvataggio.originalSize.Count != 0)  fs[i].Size = salvataggio.originalSize[fs[i].Name];
+					if (salvataggio.originalSize.Count != 0 && salvataggio.originalSize.ContainsKey(fs[i].Name))  fs[i].Size = salvataggio.originalSize[fs[i].Name];
 				}
 				salvataggio.originalSize.Clear();
 			}
