@@ -776,7 +776,8 @@ namespace PelmeLin
 
         /// <summary>
         /// This runs on every activation, not only the first, so the client group, navigation and
-        /// new-client state are reset each time the form comes back.
+        /// new-client state are reset each time the form comes back, unless a new client is
+        /// being entered.
         /// </summary>
         private void frmNuovaScheda_Activated(object sender, System.EventArgs e)
         {
@@ -784,6 +785,8 @@ namespace PelmeLin
             m_BackUp_lblSubTitolo = _frmMain.lblSubTitolo.Text;
             _frmMain.lblTitolo.Text = IO.Traduci("msg13", "APERTURA PRATICA");
             _frmMain.lblSubTitolo.Text = IO.Traduci("msg4", "Inserimento");
+
+            if (NuovoCliente) return;
 
             AvantiIndietro.Visible = false;
             NuovoCliente = false;
@@ -841,11 +844,13 @@ namespace PelmeLin
 
 
             // Runs after the switch, so in every mode except "2" the fields are cleared again, the
-            // plate included.
+            // plate included; mode "4" then gets its prefilled plate back.
             if (_frmMain.FormLanciato != "2")
             {
                 PulisiciCampiCliente();
             }
+            if (_frmMain.FormLanciato == "4")
+                txtTarga.Text = _frmMain.Targa;
                 
                                     
             
@@ -1707,9 +1712,9 @@ namespace PelmeLin
                     return false;
             }
 
-            // This overwrites the id that GestioneCliente just set. The id is looked up again by
-            // name and surname.
-            idCliente.Text = IO.ReadIdClient(txtNome.Text, txtCognome.Text);
+            // With no client id set yet, the id is looked up by name and surname.
+            if (idCliente.Text == "" || idCliente.Text == "0")
+                idCliente.Text = IO.ReadIdClient(txtNome.Text, txtCognome.Text);
 
 
             DataRow dr2;
@@ -2216,7 +2221,11 @@ namespace PelmeLin
                         Form Dia = frm.Draw(IO.Traduci("sch1", "Sei sicuro di voler annullare l'operazione?"), "Info", MessageBoxIcon.Question, MessageBoxButtons.YesNo);
                         if (Dia.ShowDialog() == DialogResult.OK) ;
                     }
-                    if (frm.DialogRetur().ToLower() != "yes")
+                    else if (MessageBox.Show(IO.Traduci("sch1", "Sei sicuro di voler annullare l'operazione?"), "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    {
+                        return;
+                    }
+                    if ((IDC4 || BRISATOR) && frm.DialogRetur().ToLower() != "yes")
                     {
                         return;
                     }
@@ -2236,7 +2245,11 @@ namespace PelmeLin
                         Form Dia = frm.Draw(IO.Traduci("sch1", "Sei sicuro di voler annullare l'operazione?"), "Info", MessageBoxIcon.Question, MessageBoxButtons.YesNo);
                         if (Dia.ShowDialog() == DialogResult.OK) ;
                     }
-                    if (frm.DialogRetur().ToLower() != "yes")
+                    else if (MessageBox.Show(IO.Traduci("sch1", "Sei sicuro di voler annullare l'operazione?"), "Info", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    {
+                        return;
+                    }
+                    if ((IDC4 || BRISATOR) && frm.DialogRetur().ToLower() != "yes")
                     {
                         return;
                     }
@@ -2249,6 +2262,7 @@ namespace PelmeLin
                     break;
                 default:
 
+                    NuovoCliente = false;
                     this.Hide();
                     break;
             }
@@ -2302,6 +2316,7 @@ namespace PelmeLin
                            inModifica = false;
                            IO.Status = InputOutput.StatusClassIO.Ok;
                            IO.WriteFileLogo();
+                           NuovoCliente = false;
                            this.Hide();
                        }
                        
@@ -2314,6 +2329,7 @@ namespace PelmeLin
                            IO.Status = InputOutput.StatusClassIO.Ok;
                            IO.WriteFileLogo();
                            inModifica = false;
+                           NuovoCliente = false;
                            this.Hide();
                        }
                    }
@@ -2321,6 +2337,7 @@ namespace PelmeLin
                // Other modes save nothing and only hide the form.
                default:
                    inModifica = false;
+                   NuovoCliente = false;
                    this.Hide();
                    break;
            }
