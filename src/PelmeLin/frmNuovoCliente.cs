@@ -19,7 +19,7 @@ namespace PelmeLin
 	public class frmNuovoCliente : System.Windows.Forms.Form
 	{
 		[DllImport("user32.dll")]
-		public static extern int SendMessage(int hWnd,uint Msg,long wParam,long lParam);
+		public static extern int SendMessage(int hWnd,uint Msg,int wParam,int lParam);
 		 
 		/// <summary>
 		/// The special handle that makes SendMessage deliver to every top-level window.
@@ -120,6 +120,7 @@ namespace PelmeLin
 		{
 			if( disposing )
 			{
+				Microsoft.Win32.SystemEvents.DisplaySettingsChanged -= new EventHandler(this.displaySettingsChanged);
 				if(components != null)
 				{
 					components.Dispose();
@@ -520,7 +521,7 @@ namespace PelmeLin
                     //there is datasource
                     DataRowView datarowview = ((DataRowView)((ComboBox)sender).Items[e.Index]);
                     string text = ((ComboBox)sender).DisplayMember.ToString();
-                    e.Graphics.DrawString(datarowview[text].ToString(), e.Font,
+                    e.Graphics.DrawString(((ComboBox)sender).GetItemText(datarowview), e.Font,
                                         myBrush, e.Bounds, StringFormat.GenericDefault);
 
                 }
@@ -550,6 +551,8 @@ namespace PelmeLin
 
             if (salvataggio.piattaforma == "AXONE4")
             {
+                if (salvataggio.originalSize != null && salvataggio.originalSize.ContainsKey(this.Name))
+                    noTastiera();
                 SendMessage(HWND_BROADCAST, salvataggio.MessaggioTastiera, 0, 0);
             }
         }
@@ -564,6 +567,9 @@ namespace PelmeLin
         private void SiTastiera()
         {
             int dTastiera = 0;
+
+            if (salvataggio.originalSize != null && salvataggio.originalSize.ContainsKey(this.Name))
+                return;
 
             Form[] forms = new Form[] { this } ;
           
