@@ -66,6 +66,7 @@ namespace PelmeLin
             {
                 components.Dispose();
             }
+            SystemEvents.DisplaySettingsChanged -= new EventHandler(displaySettingsChanged);
             base.Dispose(disposing);
         }
 
@@ -268,7 +269,7 @@ namespace PelmeLin
 
             // Execution stops here when there is no first row. Otherwise the list is reloaded by
             // vehicle id, or by variant when the id is empty, every time the window is activated.
-            if (DS.tblVeicoli[0] == null)
+            if (DS.tblVeicoli.Rows.Count == 0 || DS.tblVeicoli[0] == null)
             {
                 return;
             }
@@ -285,7 +286,9 @@ namespace PelmeLin
                 CaricaVeicoliPresenti(4, v);
             }
 
-            zoom = new PelmeLin.Resize.Resizer();
+            if (zoom == null)
+                zoom = new PelmeLin.Resize.Resizer();
+            SystemEvents.DisplaySettingsChanged -= new EventHandler(displaySettingsChanged);
             SystemEvents.DisplaySettingsChanged += new EventHandler(displaySettingsChanged);
 
         }
