@@ -285,6 +285,7 @@ namespace ClientManager.Views.InputDialogs
 					m.Result = System.IntPtr.Zero;
 					Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
 				}
+				return;
 			}
 
 			// INTEGRAZIONE AX4

@@ -824,13 +824,14 @@ namespace ClientManager.Views.InputDialogs
 					m.Result = IntPtr.Zero;
 					Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
 				}
+				return;
 			}
 			// The close message is honoured only on IsAxone4.
 			if (m.Msg == (int)Win32.AX4_CloseHW && Program.checkEmbedded.IsAxone4)
 			{
 				this.OnClose();
 			}
-			// base.WndProc runs for every message, including the ones handled above.
+			// base.WndProc runs for every message except the foreground request, including the ones handled above.
 			base.WndProc(ref m);
 		}
 

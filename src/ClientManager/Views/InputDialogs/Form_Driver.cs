@@ -304,6 +304,7 @@ namespace ClientManager.Views.InputDialogs
                     m.Result = IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
 
             // This message closes the form as a cancel only when IsAxone4 is true.
@@ -312,7 +313,7 @@ namespace ClientManager.Views.InputDialogs
                 OnClose();
             }
 
-            // Every message, handled or not, still reaches the base window procedure.
+            // Every message except the foreground request, handled or not, still reaches the base window procedure.
             base.WndProc(ref m);
         }
 

@@ -191,6 +191,7 @@ namespace ClientManager.Views.InputDialogs
                     m.Result = System.IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
 
             // The host close request is acted on only when IsAxone4 is true, and it closes with
@@ -200,7 +201,7 @@ namespace ClientManager.Views.InputDialogs
                 OnClose();
             }
 
-            // Every message, handled or not, still goes to the base handler.
+            // Every message except the foreground request, handled or not, still goes to the base handler.
             base.WndProc(ref m);
         }
 

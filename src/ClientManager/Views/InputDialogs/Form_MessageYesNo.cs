@@ -231,6 +231,7 @@ namespace ClientManager.Views.InputDialogs
                     m.Result = IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
             // A close request from the host is obeyed only when IsAxone4 is true, and it closes as
             // cancelled.
@@ -239,8 +240,8 @@ namespace ClientManager.Views.InputDialogs
                 this.OnClose();
             }
 
-            // Each branch falls through here, so every message also gets the default handling,
-            // including the ones handled above.
+            // Each branch except the foreground request falls through here, so those messages also get
+            // the default handling, including the ones handled above.
             base.WndProc(ref m);
         }
 

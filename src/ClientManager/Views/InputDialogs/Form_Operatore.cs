@@ -170,6 +170,7 @@ namespace ClientManager.Views.InputDialogs
                     m.Result = IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
             // This message closes the dialog as cancelled only when IsAxone4 is true.
             if (m.Msg == Win32.AX4_CloseHW && Program.checkEmbedded.IsAxone4)
@@ -177,7 +178,7 @@ namespace ClientManager.Views.InputDialogs
                 OnClose();
             }
 
-            // The base handler runs for every message, including those handled above.
+            // The base handler runs for every message except the foreground request, including those handled above.
             base.WndProc(ref m);
         }
         private void OnClose()

@@ -243,6 +243,7 @@ namespace ClientManager.Views.InputDialogs
 					m.Result = System.IntPtr.Zero;
 					Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
 				}
+				return;
 			}
 
 			if (m.Msg == (int)Win32.AX4_CloseHW && Program.checkEmbedded.IsAxone4)

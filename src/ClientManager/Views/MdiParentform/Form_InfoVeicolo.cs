@@ -336,6 +336,7 @@ namespace ClientManager.Views.MdiParentform
                     m.Result = IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
             // The close request is acted on only when running as Axone4.
             if (m.Msg == Win32.AX4_CloseHW && Program.checkEmbedded.IsAxone4)

@@ -384,6 +384,7 @@ namespace ClientManager.Views.MdiParentform
                     m.Result = System.IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
 
             // The external close message is honoured only on Axone4.
@@ -391,7 +392,7 @@ namespace ClientManager.Views.MdiParentform
             {
                 OnClose();
             }
-            // Every message, handled or not, still gets the default processing.
+            // Every message except the foreground request, handled or not, still gets the default processing.
             base.WndProc(ref m);
         }
 

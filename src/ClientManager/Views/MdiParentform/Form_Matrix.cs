@@ -252,6 +252,7 @@ namespace ClientManager.Views.MdiParentform
                     m.Result = IntPtr.Zero;
                     Class.Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
 
             // The close request is honoured only on Axone4 hardware.
@@ -265,7 +266,7 @@ namespace ClientManager.Views.MdiParentform
                 Location = new Point(0, 0);
             }
 
-            // Always reached, so standard messages are still processed after the checks above.
+            // Reached by every message except the foreground request, so standard messages are still processed after the checks above.
             base.WndProc(ref m);
         }
 //--------------------- END GESTIONE MESSAGGIO DEL GESTORE DELLE FINESTRE ---------------------------------

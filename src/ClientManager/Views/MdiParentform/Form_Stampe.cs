@@ -334,6 +334,7 @@ namespace ClientManager.Views.MdiParentform
                     m.Result = IntPtr.Zero;
                     Program.myLogTracer.Trace_Debug("AllowSetForegroundWindow error.");
                 }
+                return;
             }
 
             // The device messages below are handled only on an Axone4. On other hosts they fall
