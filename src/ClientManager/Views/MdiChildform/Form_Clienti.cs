@@ -229,7 +229,7 @@ namespace ClientManager.Views.MdiChildform
             formMain.SetTitle(Program.GetString("IDC_Client_Manager").ToUpper());
             formMain.SetSubTitle(Program.GetString("IDC_Clienti"));
 
-            if (DS.tblVeicoli[0] == null)
+            if (DS.tblVeicoli.Rows.Count == 0 || DS.tblVeicoli[0] == null)
             {
                 return;
             }
