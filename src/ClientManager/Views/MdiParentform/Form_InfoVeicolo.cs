@@ -156,6 +156,7 @@ namespace ClientManager.Views.MdiParentform
         {
             OnLoad();
             SystemEvents.DisplaySettingsChanged += displaySettingsChanged;
+            this.FormClosed += (s, a) => SystemEvents.DisplaySettingsChanged -= displaySettingsChanged;
             if (_insertDataXml)
             {
                 ReadInfoFromDataXml();
