@@ -115,7 +115,7 @@ namespace ClientManager.Controlli
                     if (nl[i].Attributes["selected"].InnerText.ToLower() == "true")
                     {
                         item.ForeColor = Color.Red;
-                        if (!_selOperatore.Contains(nl[i].InnerText))
+                        if (!(";" + _selOperatore).Contains(";" + nl[i].InnerText + ";"))
                         {
                             _selOperatore += nl[i].InnerText + ";";
                         }
@@ -637,7 +637,7 @@ namespace ClientManager.Controlli
                                 // the list mirrors a true flag.
                                 if (nl[seq].Attributes["selected"].Value.ToString().ToLower() == "false")
                                 {
-                                    if (!selList.Contains(lstUser.SelectedItems[cont].Text))
+                                    if (!(";" + selList).Contains(";" + lstUser.SelectedItems[cont].Text + ";"))
                                     {
                                         selList += lstUser.SelectedItems[cont].Text + ";";
                                     }
@@ -646,7 +646,7 @@ namespace ClientManager.Controlli
                                 }
                                 else
                                 {
-                                    selList = selList.Replace(lstUser.SelectedItems[cont].Text + ";", "");
+                                    selList = (";" + selList).Replace(";" + lstUser.SelectedItems[cont].Text + ";", ";").Substring(1);
                                     nl[seq].Attributes["selected"].Value = "false";
                                     lstUser.SelectedItems[cont].ForeColor = Color.Black;
                                 }
