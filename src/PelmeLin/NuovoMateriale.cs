@@ -28,7 +28,7 @@ namespace PelmeLin
         private const int WM_COPYDATA = 0x004A;
 
         [DllImport("User32.dll")]
-        public static extern int SendMessage(int hWnd, uint Msg, long wParam, long lParam);
+        public static extern int SendMessage(int hWnd, uint Msg, int wParam, int lParam);
         #endregion
 
         private ClientManager.Controlli.privalia.CMGroup groupBox4;

@@ -16,7 +16,7 @@ namespace PelmeLin
 		/// SendMessage does not return until the receiving windows have handled the message.
 		/// </summary>
 		[DllImport("user32.dll")]
-		public static extern int SendMessage(int hWnd, uint Msg, long wParam, long lParam);
+		public static extern int SendMessage(int hWnd, uint Msg, int wParam, int lParam);
 
 		frmMainSe _frmMain;
 		private DataSet DS = new DataSet();

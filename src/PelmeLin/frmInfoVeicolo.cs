@@ -47,7 +47,7 @@ namespace PelmeLin
 		private System.ComponentModel.IContainer components;
 
 		[DllImport("user32.dll", EntryPoint ="SendMessage")]
-		public static extern int SendMessage(int hWnd, uint Msg, long wParam, long lParam);
+		public static extern int SendMessage(int hWnd, uint Msg, int wParam, int lParam);
 		/// <summary>
 		/// Window handle that makes SendMessage deliver to all top-level windows.
 		/// </summary>

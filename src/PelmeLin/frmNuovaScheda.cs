@@ -26,8 +26,8 @@ namespace PelmeLin
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         public static extern int SendMessage(int hWnd, // handle to destination window
             uint Msg, // message
-            long wParam, // first message parameter
-            long lParam // second message parameter
+            int wParam, // first message parameter
+            int lParam // second message parameter
             );
 
         private string m_BackUp_lblTitolo = "";

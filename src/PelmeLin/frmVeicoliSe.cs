@@ -48,7 +48,7 @@ namespace PelmeLin
         private const int HWND_BROADCAST = 0xffff;
 
         [DllImport("user32.dll")]
-        public static extern int SendMessage(int hWnd, uint Msg, long wParam, long lParam);
+        public static extern int SendMessage(int hWnd, uint Msg, int wParam, int lParam);
         #endregion variabili
 
         public frmVeicoliSe(frmMainSe frm)
