@@ -273,6 +273,7 @@ namespace PelmeLin
 					components.Dispose();
 				}
 			}
+			SystemEvents.DisplaySettingsChanged -= new EventHandler(displaySettingsChanged);
 			base.Dispose(disposing);
 		}
         /// <summary>
