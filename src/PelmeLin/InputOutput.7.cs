@@ -341,9 +341,11 @@ namespace PelmeLin
                 // Se trovo anche solo una targa mi fermo
                 while (reader.Read())
                 {
+                    reader.Close();
                     return true;
                 }
 
+                reader.Close();
                 return false;
             }
             catch
@@ -504,6 +506,7 @@ namespace PelmeLin
                     // Each entry is "id¦date", using the broken-bar character as separator.
                     idintervento.Add(reader[0].ToString() + "¦" + reader[1].ToString());
                 }
+                reader.Close();
                 return idintervento;
             }
             catch (Exception e1)
@@ -564,6 +567,7 @@ namespace PelmeLin
                     // With duplicate plates, the id from the last row read is returned.
                     _return = reader[0].ToString();
                 }
+                reader.Close();
             }
             catch (Exception e1)
             {
@@ -624,6 +628,7 @@ namespace PelmeLin
                     Veicolo["silhouette"] = reader[6].ToString();
                     Veicolo["Periodo"] = reader[7].ToString();
                 }
+                reader.Close();
             }
             catch (Exception e1)
             {
@@ -752,6 +757,7 @@ namespace PelmeLin
                 cercoil = reader[0].ToString();
                 break;
             }
+            reader.Close();
 
 
             return cercoil;

@@ -508,6 +508,7 @@ namespace PelmeLin
                     result = true;
                     break;
                 }
+                _drrr.Close();
                 return result;
             }
             catch
@@ -574,7 +575,7 @@ namespace PelmeLin
             {
                 OleDbCommand objCmd = new OleDbCommand(cmd, _Conn);
                 objCmd.Parameters.AddWithValue("?", RVeicolo["targa"].ToString());
-                objCmd.ExecuteReader();
+                objCmd.ExecuteReader().Close();
 
                 ArrayList found = new ArrayList();
                 bool exist = false;
@@ -663,6 +664,7 @@ namespace PelmeLin
                 idvei = _dr[0].ToString();
                 break;
             }
+            _dr.Close();
 
             return idvei;
         }
@@ -683,8 +685,10 @@ namespace PelmeLin
 
                 while (_dr.Read())
                 {
+                    _dr.Close();
                     return true;
                 }
+                _dr.Close();
                 return false;
             }
             catch
