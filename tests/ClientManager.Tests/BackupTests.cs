@@ -76,6 +76,9 @@ namespace ClientManager.Tests
             string empty = Path.Combine(tree.Dir, "empty");
             Directory.CreateDirectory(empty);
             Assert.Equal(DialogResult.Cancel, Run(1, empty));
+            // a damaged archive is refused as well, not reported as restored
+            File.WriteAllText(Path.Combine(empty, "clientmanager.zip"), "not a zip");
+            Assert.Equal(DialogResult.Cancel, Run(1, empty));
             Assert.False(File.Exists(Path.Combine(tree.Dir, "data", "clientmanager", "basedati_bkup.mdb")));
             Assert.Equal(1L, tree.Scalar("SELECT COUNT(*) FROM tblVeicoli WHERE Targa = 'BK1'"));
         }

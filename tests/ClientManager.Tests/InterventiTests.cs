@@ -82,6 +82,12 @@ namespace ClientManager.Tests
             Assert.Equal("1", tree.Scalar("SELECT idIntervento FROM tblVeicoli").ToString());
             Assert.Contains("idintervento=\"1\"", File.ReadAllText(tree.Temp("data.xml")));
             Assert.Equal("0", tree.StatusError());
+
+            // with no found-problem names in any language the list is left empty, not read again forever
+            tree.Scalar("DELETE FROM tblProblemaRiscontrato");
+            TGR3Combobox found = new TGR3Combobox();
+            DatabaseReader.SetExistingProblem(null, found);
+            Assert.Empty(found.Items);
         }
 
         [Fact]

@@ -34,6 +34,7 @@ namespace ClientManager.Tests
         }
 
         [Theory]
+        [InlineData("2", typeof(Form_Ricerca))]
         [InlineData("3", typeof(Form_Ricambi))]
         [InlineData("4", typeof(Form_NewCards))]
         [InlineData("7", typeof(Form_AperturaIntervento))]

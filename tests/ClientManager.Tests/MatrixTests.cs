@@ -110,8 +110,11 @@ namespace ClientManager.Tests
         {
             using (Form_Matrix matrix = Open())
             {
-                Field<ListView>(matrix, "list_test").Items[0].Selected = true;
+                // With a day but no test picked, Delete removes nothing.
                 ModalAnswers.Start(null);
+                MainModesTests.Click(matrix, "btn_delete_test_Click");
+                Assert.Equal(1L, tree.Scalar("SELECT COUNT(*) FROM tblProve WHERE IDVeicolo = 1"));
+                Field<ListView>(matrix, "list_test").Items[0].Selected = true;
                 MainModesTests.Click(matrix, "btn_delete_test_Click");
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblProve WHERE IDVeicolo = 1"));
                 Assert.Equal(0L, tree.Scalar("SELECT COUNT(*) FROM tblDati WHERE Valore = 'SESSION1'"));
