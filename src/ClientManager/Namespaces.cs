@@ -1,6 +1,6 @@
 // Namespaces that the code names only in `using` lines. Nothing is used from them, so they are
 // declared here empty so that those lines compile. ClientManager.Views.Views (and its .Analisi and
-// .Interfacce), imported by Views/MdiChildform/Form_Interventi.2.cs, is left out on purpose: a
+// .Interfacce), imported by Views/MdiChildform/Form_Interventi.GridEvents.cs, is left out on purpose: a
 // namespace of that name would capture the `Views.MdiChildform.…` names of Form_Main.Designer.cs.
 
 namespace AxSHDocVw { }
@@ -48,7 +48,7 @@ namespace ClientManager.Controls
 {
     /// <summary>
     /// Named only by the alias `using DrawStyle = ClientManager.Controls.DrawStyle;` in
-    /// Form_Interventi.3.cs; the alias itself is not used.
+    /// Form_Interventi.LoadLists.cs; the alias itself is not used.
     /// </summary>
     internal enum DrawStyle { }
 }

@@ -58,7 +58,7 @@ namespace BrandyManager
 }
 
 /// <summary>
-/// Brand codes, compared with the brand id (BRAND_LogoID) at Form_Interventi.2.cs:544. That file
+/// Brand codes, compared with the brand id (BRAND_LogoID) at Form_Interventi.GridEvents.cs:544. That file
 /// imports no brand namespace, so the enum sits in the global namespace. Values: 1 is the brand that
 /// shows archive/import (Form_Main), 11 the one without "save as" (Form_Stampe).
 /// </summary>

@@ -373,7 +373,7 @@ namespace ClientManager.DataS
             }
         }
 
-        // Filled by SELECT idProva, idTipoProva, Descrizione, DataIns, Template, tp_gruppo, Elimina (Form_Interventi.3.cs CaricaProve).
+        // Filled by SELECT idProva, idTipoProva, Descrizione, DataIns, Template, tp_gruppo, Elimina (Form_Interventi.LoadLists.cs CaricaProve).
         public class tblProveDataTable : DataTable
         {
             [DebuggerNonUserCode]
@@ -476,7 +476,7 @@ namespace ClientManager.DataS
             }
         }
 
-        // Filled by SELECT Datains, Descrizione, Stato, idIntervento, idveicolo, Elimina; read by ItemArray position (Form_Interventi.3.cs).
+        // Filled by SELECT Datains, Descrizione, Stato, idIntervento, idveicolo, Elimina; read by ItemArray position (Form_Interventi.LoadLists.cs).
         public class tblinterventiSelezionatiDataTable : DataTable
         {
             [DebuggerNonUserCode]

@@ -313,7 +313,7 @@ namespace ClientManager.DataS
             }
         }
 
-        // ValoriProva: column order as ItemArray is read (Form_Interventi.5.cs).
+        // ValoriProva: column order as ItemArray is read (Form_Interventi.Tabs.cs).
         public partial class ValoriProvaDataTable
         {
             [DebuggerNonUserCode]

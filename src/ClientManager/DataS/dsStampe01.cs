@@ -6,7 +6,7 @@ using System.Diagnostics;
 namespace ClientManager.DataS
 {
     /// <summary>
-    /// Typed DataSet of the general print (InputOutput.5.cs). Its tables are named as the Fill calls name
+    /// Typed DataSet of the general print (InputOutput.GeneralPrint.cs). Its tables are named as the Fill calls name
     /// them and their columns as the SELECTs give them; WriteXml writes them under a dsStampe01 element.
     /// </summary>
     [Serializable]

@@ -148,7 +148,7 @@ CREATE TABLE tblOrdini (
   Stato           INT DEFAULT 0
 );
 
--- dropped and created again by the code (InputOutput.7.cs); present so that reading it works first
+-- dropped and created again by the code (InputOutput.TripArchive.cs); present so that reading it works first
 CREATE TABLE TBL_Parametri (
   Versione  TEXT(255),
   Categoria TEXT(255),
