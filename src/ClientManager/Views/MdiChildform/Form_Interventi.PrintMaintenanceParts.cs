@@ -765,11 +765,10 @@ namespace ClientManager.Views.MdiChildform
 			}
 
 			// Nothing loads unless the vehicle id is present, non-zero and numeric.
-			bool flag2 = vehicle == "" || vehicle == "0" || !IsNumericId(vehicle);
-			if (!flag2)
+			if (vehicle != "" && vehicle != "0" && IsNumericId(vehicle))
 			{
                 // With no selected row in the job grid, the job id is treated as "0".
-                string intervento = ((DataGridView)data_elenco).SelectedRows.Count == 0 ? "0" : ((DataGridView)data_elenco).SelectedRows[0].Cells[1].Value.ToString();
+                string intervento = data_elenco.SelectedRows.Count == 0 ? "0" : data_elenco.SelectedRows[0].Cells[1].Value.ToString();
 
 				if (intervento == "0")
 				{
@@ -787,12 +786,12 @@ namespace ClientManager.Views.MdiChildform
 
 				// A non-numeric job id stops the load completely. Empty or "0" just drops the job
 				// filter and lists every record for the vehicle.
-				bool flag3 = intervento != "" && intervento != "0";
-				if (flag3 && !IsNumericId(intervento))
+				bool conIntervento = intervento != "" && intervento != "0";
+				if (conIntervento && !IsNumericId(intervento))
 				{
 					return;
 				}
-				if (flag3)
+				if (conIntervento)
 				{
 					text = text + " and idIntervento =" + intervento;
 				}
@@ -800,8 +799,7 @@ namespace ClientManager.Views.MdiChildform
 				// Filling the dataset and reading again with a separate reader run the same query.
 				// The grid is built from the reader, so its row order has to match the dataset's
 				// for index-based lookups such as Carica_dettaglio_manutenzione.
-				bool flag4 = !this.IO.Fill(this.DS, "tblHeadManutenzioni", text, true);
-				if (flag4)
+				if (!this.IO.Fill(this.DS, "tblHeadManutenzioni", text, true))
 				{
 					messageOK = new Form_Message("Generic Error", this.IO.Errore, Form_Message.TipoMessaggio.Errore);
 					messageOK.ShowDialog();
@@ -830,7 +828,7 @@ namespace ClientManager.Views.MdiChildform
                     {
                         return;
                     }
-                    ((DataGridView)this.data_manutenzione).Rows[0].Selected = true;
+                    this.data_manutenzione.Rows[0].Selected = true;
                     string text3 = "SELECT tblHeadManutenzioni.IdTestataManutenzione FROM tblHeadManutenzioni WHERE (((tblHeadManutenzioni.idIntervento)=?) AND ((tblHeadManutenzioni.idVeicolo)=?));";
                     oleDbCommand = new OleDbCommand(text3, Variable.GlobalConnection);
                     // This lookup uses the job and vehicle ids from Variable, not the job selected
@@ -844,8 +842,7 @@ namespace ClientManager.Views.MdiChildform
                         list2.Add(oleDbDataReader.GetValue(0).ToString());
                     }
                     string text4 = list2.Count > 0 ? list2[0] : "";
-                    bool flag5 = text4 == "";
-                    if (flag5)
+                    if (text4 == "")
                     {
                         return;
                     }
@@ -879,12 +876,10 @@ namespace ClientManager.Views.MdiChildform
         /// </summary>
         private void Carica_dettaglio_manutenzione()
 		{
-			bool flag = ((DataGridView)this.data_manutenzione).SelectedRows.Count == 0;
-			if (!flag)
+			if (this.data_manutenzione.SelectedRows.Count != 0)
 			{
-				int index = ((DataGridView)this.data_manutenzione).SelectedRows[0].Index;
-				bool flag2 = index < 0;
-				if (!flag2)
+				int index = this.data_manutenzione.SelectedRows[0].Index;
+				if (index >= 0)
 				{
 					// The grid row index is used directly as the index into the dataset table, so
 					// the two must list headers in the same order.
@@ -945,8 +940,7 @@ namespace ClientManager.Views.MdiChildform
                 IDIntervento = areThereManutenances[i];
                 // The first empty or non-numeric header id stops the loop, so the headers after it
                 // are not loaded.
-                bool flag = IDIntervento == "" || !IsNumericId(IDIntervento);
-                if (flag)
+                if (IDIntervento == "" || !IsNumericId(IDIntervento))
                 {
                     return;
                 }
@@ -958,8 +952,7 @@ namespace ClientManager.Views.MdiChildform
                             " FROM tblManutenzione INNER JOIN tblTipoEsito ON tblManutenzione.Stato = tblTipoEsito.idTipoEsito " +
                             " WHERE tblManutenzione.idTestata= " + IDIntervento;
 
-                bool flag2 = !this.IO.Fill(this.DS, "tblManutenzione", s4, true);
-                if (flag2)
+                if (!this.IO.Fill(this.DS, "tblManutenzione", s4, true))
                 {
                     messageOK = new Form_Message("Generic Error", this.IO.Errore, Form_Message.TipoMessaggio.Errore);
                     messageOK.ShowDialog();
@@ -979,8 +972,7 @@ namespace ClientManager.Views.MdiChildform
 		{
 			// The vehicle argument is not used, and every material row is loaded.
 			string sqlCommand = " SELECT tblMateriali.* FROM tblMateriali ";
-			bool flag = !this.IO.Fill(this.DS, "tblMateriali", sqlCommand, true);
-			if (flag)
+			if (!this.IO.Fill(this.DS, "tblMateriali", sqlCommand, true))
 			{
 				messageOK = new Form_Message("Generic Error", this.IO.Errore, Form_Message.TipoMessaggio.Errore);
 				messageOK.ShowDialog();
