@@ -1529,22 +1529,22 @@ namespace ClientManager.Views.MdiParentform
                 list_test.Items.Clear();
                 for (int i = 0; i < descProve.Count; i++)
                 {
-                    // Each descProve record is "state¦sessionID¦description¦time". Fields 0 to 3
-                    // are taken by position, so a record with fewer parts throws into the catch
-                    // below.
-                    string SessioneID = descProve[i].Split('¦')[1];
-                    string _desc = descProve[i].Split('¦')[2];
-                    string ora = descProve[i].Split('¦')[3];
-                    string stato = descProve[i].Split('¦')[0];
-                    // Column order must match the readers. Subitem 1 (state field) becomes
-                    // _dataselezionata and drives the delete-test match. Subitem 3 (description
-                    // field) goes into the zero-width cmsessione column and is passed to the
-                    // viewer as the session.
-                    string[] row = { "", stato, IO.Traduci("MtxMs4", "Test session OBD Matrix"), _desc };
+                    // Each descProve record is "time¦test¦value¦result" (getDecrizioneProve).
+                    // Fields 0 to 3 are taken by position, so a record with fewer parts throws
+                    // into the catch below.
+                    string prova = descProve[i].Split('¦')[1];
+                    string valore = descProve[i].Split('¦')[2];
+                    string esito = descProve[i].Split('¦')[3];
+                    string ora = descProve[i].Split('¦')[0];
+                    // Column order must match the readers. Subitem 1 (the time) becomes
+                    // _dataselezionata and drives the delete-test match. Subitem 3 (the value,
+                    // the trip's session) goes into the zero-width cmsessione column and is
+                    // passed to the viewer as the session.
+                    string[] row = { "", ora, IO.Traduci("MtxMs4", "Test session OBD Matrix"), valore };
                     ListViewItem itm = new ListViewItem(row);
                     list_test.Items.Add(itm);
                     list_test.Items[i].ImageIndex = 0;
-                    ClientManager.Controlli.DettagliDescrizioneProve dse = new ClientManager.Controlli.DettagliDescrizioneProve(SessioneID, _desc, ora, descProve[i].Split('¦')[0]);
+                    ClientManager.Controlli.DettagliDescrizioneProve dse = new ClientManager.Controlli.DettagliDescrizioneProve(prova, valore, esito, ora);
                     panel_content_data_test.Controls.Add(dse);
                     dse.Location = new System.Drawing.Point(0, i * 29);
                     panel_content_data_test.SuspendLayout();
