@@ -565,36 +565,36 @@ namespace ClientManager.Views.InputDialogs
 
 		private bool selctPathSave()
 		{
-			bool flag;
+			bool scelto;
 			// Only IsAxone3 uses the removable-drive picker. Every other platform gets the folder
 			// browser.
 			if (Program.checkEmbedded.IsAxone3)
 			{
-				flag = this.removibleselect();
+				scelto = this.removibleselect();
 			}
 			else if (Program.checkEmbedded.IsAxone4 || Program.checkEmbedded.IsMultipegaso || Program.checkEmbedded.IsPegasoMobile)
 			{
-				flag = this.folderSelect();
+				scelto = this.folderSelect();
 			}
 			else
 			{
-				flag = this.folderSelect();
+				scelto = this.folderSelect();
 			}
-			return flag;
+			return scelto;
 		}
 
 		private bool removibleselect()
 		{
 			this.selectDriver = new Form_Driver(Program.GetString("IDC_Driver_Title"), "Driver");
 			DialogResult dialogResult = this.selectDriver.ShowDialog();
-			bool flag;
+			bool scelto;
 			// A result that is neither OK nor Cancel counts as success but leaves pathsave
 			// unchanged. An empty path then fails the check below.
 			if (dialogResult != DialogResult.Cancel)
 			{
 				if (dialogResult != DialogResult.OK)
 				{
-					flag = true;
+					scelto = true;
 				}
 				else
 				{
@@ -603,27 +603,27 @@ namespace ClientManager.Views.InputDialogs
 						return false;
 					}
 					this.pathsave = salvataggio.selectDriver;
-					flag = true;
+					scelto = true;
 				}
 			}
 			else
 			{
-				flag = false;
+				scelto = false;
 			}
-			bool flag2;
-			if (!flag)
+			bool valido;
+			if (!scelto)
 			{
-				flag2 = false;
+				valido = false;
 			}
 			else if (this.pathsave == "")
 			{
-				flag2 = false;
+				valido = false;
 			}
 			else
 			{
 				if (this.archiviaRestore == 1)
 				{
-					flag2 = true;
+					valido = true;
 				}
 				else
 				{
@@ -637,10 +637,10 @@ namespace ClientManager.Views.InputDialogs
 						DateTime.Now.Hour.ToString(),
 						DateTime.Now.Minute
 					}));
-					flag2 = true;
+					valido = true;
 				}
 			}
-			return flag2;
+			return valido;
 		}
 
 		private bool folderSelect()
@@ -649,18 +649,18 @@ namespace ClientManager.Views.InputDialogs
 			folderBrowserDialog.RootFolder = Environment.SpecialFolder.Desktop;
 			folderBrowserDialog.SelectedPath = "";
 			folderBrowserDialog.ShowNewFolderButton = true;
-			bool flag;
+			bool scelto;
 			if (folderBrowserDialog.ShowDialog() == DialogResult.Cancel)
 			{
 				base.Close();
-				flag = false;
+				scelto = false;
 			}
 			else
 			{
 				this.pathsave = folderBrowserDialog.SelectedPath;
 				if (this.pathsave == "")
 				{
-					flag = false;
+					scelto = false;
 				}
 				else
 				{
@@ -668,7 +668,7 @@ namespace ClientManager.Views.InputDialogs
 					// looked for.
 					if (this.archiviaRestore == 1)
 					{
-						flag = true;
+						scelto = true;
 					}
 					else
 					{
@@ -680,11 +680,11 @@ namespace ClientManager.Views.InputDialogs
 							DateTime.Now.Hour.ToString(),
 							DateTime.Now.Minute
 						}));
-						flag = true;
+						scelto = true;
 					}
 				}
 			}
-			return flag;
+			return scelto;
 		}
 
 		/// <summary>
@@ -695,7 +695,7 @@ namespace ClientManager.Views.InputDialogs
 		private int controlloPresenzafile(string path)
 		{
 			new MsgBoxExt();
-			int num = 0;
+			int numFile = 0;
 			try
 			{
 				if (!Directory.Exists(path + "\\cm"))
@@ -704,9 +704,9 @@ namespace ClientManager.Views.InputDialogs
 				}
 				if (File.Exists(path + "\\cm\\clientmanager.zip"))
 				{
-					num++;
+					numFile++;
 				}
-				if (num > 0)
+				if (numFile > 0)
 				{
 					string @string = Program.GetString("IDC_Backup_Q1");
 					this.messageyesno = new Form_MessageYesNo(Program.GetString("IDC_Richiesta"), @string, Form_MessageYesNo.TipoMessaggio.Domanda);
@@ -715,8 +715,7 @@ namespace ClientManager.Views.InputDialogs
 					{
 						if (dialogResult == DialogResult.OK)
 						{
-							int num2 = num;
-							if (num2 == 1)
+							if (numFile == 1)
 							{
 								File.Delete(path + "\\cm\\clientmanager.zip");
 							}
@@ -887,16 +886,16 @@ namespace ClientManager.Views.InputDialogs
 				Form_Backup.progressione(sender, 5);
 				Form_Backup.progressione(sender, 10);
 				string bRAND_DataDir_Data = Program.brandVariable.BRAND_DataDir_Data;
-				string text = this.pathsave + "\\cm";
-				string text2 = this.pathsave + "\\cm\\customer_management.zip";
-				string text3 = this.pathsave + "\\clientmanager.zip";
+				string cartellaCm = this.pathsave + "\\cm";
+				string zipDati = this.pathsave + "\\cm\\customer_management.zip";
+				string zipBackup = this.pathsave + "\\clientmanager.zip";
 				Form_Backup.progressione(sender, 15);
 				Form_Backup.progressione(sender, 20);
 				// The backup first zips the data folder into cm\customer_management.zip. The files
 				// the zipper lists through getFilenozip are then copied loose into
 				// cm\data\clientmanager. Files ending in .ldb and any path containing MDB_Back are
 				// left out.
-				zip.ZipFolder(text2, bRAND_DataDir_Data);
+				zip.ZipFolder(zipDati, bRAND_DataDir_Data);
 				Form_Backup.progressione(sender, 25);
 				Form_Backup.progressione(sender, 30);
 				List<string> filenozip = zip.getFilenozip();
@@ -910,11 +909,11 @@ namespace ClientManager.Views.InputDialogs
 					{
 						if (File.Exists(filenozip[i]))
 						{
-							if (!Directory.Exists(Path.Combine(text, "data\\clientmanager")))
+							if (!Directory.Exists(Path.Combine(cartellaCm, "data\\clientmanager")))
 							{
-								Directory.CreateDirectory(Path.Combine(text, "data\\clientmanager"));
+								Directory.CreateDirectory(Path.Combine(cartellaCm, "data\\clientmanager"));
 							}
-							File.Copy(filenozip[i], Path.Combine(text + "\\data\\clientmanager", fileInfo.Name));
+							File.Copy(filenozip[i], Path.Combine(cartellaCm + "\\data\\clientmanager", fileInfo.Name));
 							Form_Backup.progressione(sender, 50);
 						}
 					}
@@ -925,16 +924,16 @@ namespace ClientManager.Views.InputDialogs
 				Form_Backup.progressione(sender, 70);
 				// The cm folder, inner zip included, is wrapped into clientmanager.zip at the root
 				// of the dated folder. cm is then removed so only that archive remains.
-				zip.ZipFolder(text3, text);
-				Directory.Delete(text, true);
+				zip.ZipFolder(zipBackup, cartellaCm);
+				Directory.Delete(cartellaCm, true);
 				Form_Backup.progressione(sender, 75);
 				Form_Backup.progressione(sender, 80);
 				Form_Backup.progressione(sender, 85);
 				string bRAND_InstallDir_Bin = Program.brandVariable.BRAND_InstallDir_Bin;
 				// This takes the same last path segment, uppercased: "...\Bin" gives "BIN".
-				string text4 = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf(Path.DirectorySeparatorChar) + 1).ToUpper();
+				string categoria = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf(Path.DirectorySeparatorChar) + 1).ToUpper();
 				string frmMainSe_versione = Variable._versione;
-				string text5 = "";
+				string operatori = "";
 				XmlDocument xmlDocument = new XmlDocument();
 				// With no resolver, loading the config does not fetch external DTDs or entities.
 				xmlDocument.XmlResolver = null;
@@ -944,13 +943,13 @@ namespace ClientManager.Views.InputDialogs
 				XmlNodeList xmlNodeList = xmlDocument.SelectNodes("//users//user[@selected='true']");
 				for (int j = 0; j < xmlNodeList.Count; j++)
 				{
-					text5 = text5 + xmlNodeList[j].InnerText.ToString() + " ";
+					operatori = operatori + xmlNodeList[j].InnerText.ToString() + " ";
 				}
-				text5 = text5.TrimEnd(new char[]
+				operatori = operatori.TrimEnd(new char[]
 				{
 					' '
 				});
-				this.IO.AddTableIdentificativo(frmMainSe_versione, text4, text5);
+				this.IO.AddTableIdentificativo(frmMainSe_versione, categoria, operatori);
 				Form_Backup.progressione(sender, 90);
 				Form_Backup.progressione(sender, 95);
 				Form_Backup.progressione(sender, 100);
@@ -1124,7 +1123,7 @@ namespace ClientManager.Views.InputDialogs
 				// found_error is static and shared by every instance, so it is reset at the start
 				// of each restore.
 				Form_Backup.found_error = false;
-				bool flag = false;
+				bool trovato = false;
 				if (Directory.Exists(this.pathsave))
 				{
 					// Restore needs exactly one clientmanager.zip directly in the chosen folder.
@@ -1132,10 +1131,10 @@ namespace ClientManager.Views.InputDialogs
 					string[] files = Directory.GetFiles(this.pathsave, "clientmanager.zip");
 					if (files.Length == 1)
 					{
-						flag = true;
+						trovato = true;
 					}
 				}
-				if (!flag)
+				if (!trovato)
 				{
 					base.DialogResult = DialogResult.Cancel;
 					Form_Backup.found_error = true;
@@ -1154,12 +1153,12 @@ namespace ClientManager.Views.InputDialogs
 					}
 					Form_Backup.progressione(sender, 15);
 					Directory.CreateDirectory(bRAND_DataDir_Temp);
-					string text = Path.Combine(this.pathsave + "\\", "clientmanager.zip");
+					string zipBackup = Path.Combine(this.pathsave + "\\", "clientmanager.zip");
 					// This search is recursive and takes the first match. The pattern also matches
 					// any name that ends in clientmanager.zip.
 					string[] files2 = Directory.GetFiles(this.pathsave, "*clientmanager.zip", SearchOption.AllDirectories);
-					text = files2[0];
-					if (!File.Exists(text))
+					zipBackup = files2[0];
+					if (!File.Exists(zipBackup))
 					{
 						string bRAND_Lang = Program.brandVariable.BRAND_Lang;
 						this.warning = Program.GetString("IDC_Q2_Matrix");
@@ -1169,22 +1168,22 @@ namespace ClientManager.Views.InputDialogs
 					{
 						Form_Backup.progressione(sender, 20);
 						Form_Backup.progressione(sender, 25);
-						FileInfo fileInfo = new FileInfo(text);
+						FileInfo fileInfo = new FileInfo(zipBackup);
 						Form_Backup.progressione(sender, 30);
-						File.Copy(text, Path.Combine(bRAND_DataDir_Temp, fileInfo.Name));
-						string text2 = Path.Combine(bRAND_DataDir_Temp, fileInfo.Name);
+						File.Copy(zipBackup, Path.Combine(bRAND_DataDir_Temp, fileInfo.Name));
+						string copiaZip = Path.Combine(bRAND_DataDir_Temp, fileInfo.Name);
 						Form_Backup.progressione(sender, 35);
 						Zip zip = new Zip();
 						// The two unzips mirror the two zips of the backup: first the outer
 						// archive, then customer_management.zip inside its cm folder.
-						zip.UnZip(text2, bRAND_DataDir_Temp);
+						zip.UnZip(copiaZip, bRAND_DataDir_Temp);
 						Form_Backup.progressione(sender, 40);
-						string text3 = Path.Combine(Path.Combine(bRAND_DataDir_Temp, "cm"), "customer_management.zip");
-						zip.UnZip(text3, Path.Combine(bRAND_DataDir_Temp, "cm"));
+						string zipDati = Path.Combine(Path.Combine(bRAND_DataDir_Temp, "cm"), "customer_management.zip");
+						zip.UnZip(zipDati, Path.Combine(bRAND_DataDir_Temp, "cm"));
 						Form_Backup.progressione(sender, 45);
-						File.Delete(text3);
+						File.Delete(zipDati);
 						Form_Backup.progressione(sender, 50);
-						File.Delete(text2);
+						File.Delete(copiaZip);
 						Form_Backup.progressione(sender, 55);
 						if (this.analisiDatiRestore(bRAND_DataDir_Temp) != 0)
 						{
@@ -1199,19 +1198,19 @@ namespace ClientManager.Views.InputDialogs
 						}
 						string bRAND_DataDir_Data = Program.brandVariable.BRAND_DataDir_Data;
 						Form_Backup.progressione(sender, 60);
-						string text4 = Path.Combine(bRAND_DataDir_Temp, "cm\\data");
+						string datiRipristinati = Path.Combine(bRAND_DataDir_Temp, "cm\\data");
 						Form_Backup.progressione(sender, 65);
 						string format = "cmdata_{0}{1}{2}_{3}{4}.zip";
-						object[] array = new object[5];
-						array[0] = DateTime.Now.Year;
-						array[1] = DateTime.Now.Month;
-						array[2] = DateTime.Now.Day;
-						array[3] = DateTime.Now.Hour;
-						array[4] = DateTime.Now.Minute;
+						object[] partiData = new object[5];
+						partiData[0] = DateTime.Now.Year;
+						partiData[1] = DateTime.Now.Month;
+						partiData[2] = DateTime.Now.Day;
+						partiData[3] = DateTime.Now.Hour;
+						partiData[4] = DateTime.Now.Minute;
 						// The numbers are not zero-padded. Month 3, day 7 at 09:05 gives
 						// "cmdata_<year>37_95.zip", so different moments can produce the same
 						// name.
-						string text5 = string.Format(format, array);
+						string zipSicurezza = string.Format(format, partiData);
 						if (!Directory.Exists(Program.brandVariable.BRAND_DataDir_Temp + "\\backup"))
 						{
 							Directory.CreateDirectory(Program.brandVariable.BRAND_DataDir_Temp + "\\backup");
@@ -1220,17 +1219,17 @@ namespace ClientManager.Views.InputDialogs
 						// The current data folder is zipped into Temp\backup before anything in it
 						// is deleted. This step must stay ahead of the deletion loop below,
 						// because it is the only copy of the data as it was before the restore.
-						zip.ZipFolder(Path.Combine(Program.brandVariable.BRAND_DataDir_Temp + "\\backup", text5), bRAND_DataDir_Data);
+						zip.ZipFolder(Path.Combine(Program.brandVariable.BRAND_DataDir_Temp + "\\backup", zipSicurezza), bRAND_DataDir_Data);
 						Form_Backup.progressione(sender, 75);
 						string[] directories = Directory.GetDirectories(bRAND_DataDir_Data);
 						for (int i = 0; i < directories.Length; i++)
 						{
-							string text6 = Path.GetFileNameWithoutExtension(directories[i]);
-							if (text6.ToLower() == "clientmanager")
+							string nomeCartella = Path.GetFileNameWithoutExtension(directories[i]);
+							if (nomeCartella.ToLower() == "clientmanager")
 							{
-								string[] files3 = Directory.GetFiles(Path.Combine(bRAND_DataDir_Data, text6));
-								string[] directories2 = Directory.GetDirectories(Path.Combine(bRAND_DataDir_Data, text6));
-								foreach (string text7 in files3)
+								string[] files3 = Directory.GetFiles(Path.Combine(bRAND_DataDir_Data, nomeCartella));
+								string[] directories2 = Directory.GetDirectories(Path.Combine(bRAND_DataDir_Data, nomeCartella));
+								foreach (string fileDati in files3)
 								{
 									try
 									{
@@ -1238,9 +1237,9 @@ namespace ClientManager.Views.InputDialogs
 										// and its .ldb lock file are kept and every other file
 										// goes. A failure is shown and skipped, so the loop always
 										// continues.
-										if (!(Path.GetFileName(text7).ToLower() == "basedati.mdb") && !(Path.GetFileName(text7).ToLower() == "basedati.ldb"))
+										if (!(Path.GetFileName(fileDati).ToLower() == "basedati.mdb") && !(Path.GetFileName(fileDati).ToLower() == "basedati.ldb"))
 										{
-											File.Delete(text7);
+											File.Delete(fileDati);
 										}
 									}
 									catch (Exception ex)
@@ -1248,11 +1247,11 @@ namespace ClientManager.Views.InputDialogs
 										MessageBox.Show(ex.Message);
 									}
 								}
-								foreach (string text8 in directories2)
+								foreach (string cartellaDati in directories2)
 								{
 									try
 									{
-										Directory.Delete(text8, true);
+										Directory.Delete(cartellaDati, true);
 									}
 									catch (Exception ex2)
 									{
@@ -1279,13 +1278,13 @@ namespace ClientManager.Views.InputDialogs
 						// the restore before cleanup and the updater, so the temp folder is kept.
 						try
 						{
-							foreach (string text9 in Directory.GetFiles(text4, "*", SearchOption.AllDirectories))
+							foreach (string fileRipristinato in Directory.GetFiles(datiRipristinati, "*", SearchOption.AllDirectories))
 							{
 								// The target path swaps the temp prefix for the data folder. For
 								// example, "<temp>\restore\cm\data\x\a.txt" becomes
 								// "<data>\x\a.txt".
-								string text10 = text9.Replace(text4, bRAND_DataDir_Data);
-								FileInfo fileInfo2 = new FileInfo(text10);
+								string destinazione = fileRipristinato.Replace(datiRipristinati, bRAND_DataDir_Data);
+								FileInfo fileInfo2 = new FileInfo(destinazione);
 								if (!Directory.Exists(fileInfo2.DirectoryName))
 								{
 									Directory.CreateDirectory(fileInfo2.DirectoryName);
@@ -1293,15 +1292,15 @@ namespace ClientManager.Views.InputDialogs
 								// A restored basedati.mdb arrives as basedati_bkup.mdb, because
 								// the live basedati.mdb was kept above and File.Move does not
 								// replace an existing file.
-								if (Path.GetFileName(text10).ToLower() == "basedati.mdb")
+								if (Path.GetFileName(destinazione).ToLower() == "basedati.mdb")
 								{
-									text10 = Path.Combine(Path.GetDirectoryName(text10), "basedati_bkup.mdb");
+									destinazione = Path.Combine(Path.GetDirectoryName(destinazione), "basedati_bkup.mdb");
 								}
 								// Existing targets are never overwritten. A skipped file stays in
 								// the temp folder and is deleted with it.
-								if (!File.Exists(text10))
+								if (!File.Exists(destinazione))
 								{
-									File.Move(text9, text10);
+									File.Move(fileRipristinato, destinazione);
 								}
 							}
 							if (!Directory.Exists(Path.Combine(bRAND_DataDir_Data, "autodia\\in")))
@@ -1369,27 +1368,27 @@ namespace ClientManager.Views.InputDialogs
 			string bRAND_InstallDir_Bin = Program.brandVariable.BRAND_InstallDir_Bin;
 			// "C:\Prog\Bin" gives "Bin". A path with no separator is kept whole, because
 			// LastIndexOf returns -1.
-			string text = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf(Path.DirectorySeparatorChar) + 1);
+			string cartellaProgramma = bRAND_InstallDir_Bin.Remove(0, bRAND_InstallDir_Bin.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 			string frmMainSe_versione = Variable._versione;
-			string[] array = this.IO.LeggiParametri(dirtemp);
-			string text2 = array[0];
-			string text3 = array[1];
+			string[] parametri = this.IO.LeggiParametri(dirtemp);
+			string versione = parametri[0];
+			string categoria = parametri[1];
 			int result;
-			if (text3.ToLower() != text.ToLower())
+			if (categoria.ToLower() != cartellaProgramma.ToLower())
 			{
 				result = -1;
 			}
 			else
 			{
-				if (text2 == "" || frmMainSe_versione == "")
+				if (versione == "" || frmMainSe_versione == "")
 				{
 					result = 0;
 				}
 				else
 				{
-					int num = Convert.ToInt32(text2);
-					int num2 = Convert.ToInt32(frmMainSe_versione);
-					if (num > num2)
+					int versioneArchivio = Convert.ToInt32(versione);
+					int versioneProgramma = Convert.ToInt32(frmMainSe_versione);
+					if (versioneArchivio > versioneProgramma)
 					{
 						result = -1;
 					}
