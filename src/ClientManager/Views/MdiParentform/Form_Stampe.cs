@@ -742,7 +742,7 @@ namespace ClientManager.Views.MdiParentform
             var fullName2 = Program.brandVariable.BRAND_DataDir_Temp + @"\clientmanager_common.clm";
 
             string str;
-            int num3;
+            int inizio;
             var saveFileDialog = new SaveFileDialog();
 
             var dir = Program.brandVariable.BRAND_DataDir_Conf;
@@ -788,27 +788,27 @@ namespace ClientManager.Views.MdiParentform
                 try
                 {
                     var reader1 = File.OpenText(fullName2);
-                    var text1 = reader1.ReadToEnd();
+                    var configUtente = reader1.ReadToEnd();
                     reader1.Close();
                     // "<body" is 5 characters, so the search resumes after it. The first '<' after
                     // that point skips the rest of the body tag, and everything up to "</body>" is
                     // wrapped in a div.
-                    var startIndex = text1.IndexOf("<body", 0, text1.Length) + 5;
-                    num3 = text1.IndexOf("<", startIndex, text1.Length - startIndex);
-                    var num2 = text1.IndexOf("</body>", num3, text1.Length - num3);
-                    str = "<div>" + text1.Substring(num3, num2 - num3) + "</div>";
+                    var startIndex = configUtente.IndexOf("<body", 0, configUtente.Length) + 5;
+                    inizio = configUtente.IndexOf("<", startIndex, configUtente.Length - startIndex);
+                    var fine = configUtente.IndexOf("</body>", inizio, configUtente.Length - inizio);
+                    str = "<div>" + configUtente.Substring(inizio, fine - inizio) + "</div>";
                     var reader2 = File.OpenText(fullName);
-                    var text2 = reader2.ReadToEnd();
+                    var report = reader2.ReadToEnd();
                     reader2.Close();
                     // The first iframe in the report is replaced by that div. The end index adds 9
                     // for the length of "</iframe>", so the whole element is removed. For example
                     // an iframe at index 40 whose closing tag starts at 70 removes 39 characters.
-                    num3 = text2.IndexOf("<iframe", 0, text2.Length);
-                    num2 = text2.IndexOf("</iframe>", num3, text2.Length - num3) + 9;
-                    var text4 = text2.Remove(num3, num2 - num3);
-                    var text3 = text4.Insert(num3, str);
+                    inizio = report.IndexOf("<iframe", 0, report.Length);
+                    fine = report.IndexOf("</iframe>", inizio, report.Length - inizio) + 9;
+                    var senzaIframe = report.Remove(inizio, fine - inizio);
+                    var reportUnito = senzaIframe.Insert(inizio, str);
                     var writer = new StreamWriter(fullName, false, Encoding.UTF8);
-                    writer.Write(text3);
+                    writer.Write(reportUnito);
                     writer.Close();
                 }
                 catch (Exception exception)
