@@ -779,10 +779,10 @@ namespace ClientManager.Views.MdiChildform
 
 				}
 
-                string text = " SELECT IdTestataManutenzione  as idTestataManutenzione ,idIntervento,idVeicolo,DataIns ,Tipo,choise ,'" + IO.Traduci("grid11", "elimina") + "' AS Elimina  " +
+                string query = " SELECT IdTestataManutenzione  as idTestataManutenzione ,idIntervento,idVeicolo,DataIns ,Tipo,choise ,'" + IO.Traduci("grid11", "elimina") + "' AS Elimina  " +
 					" FROM tblHeadmanutenzioni  " +
                   " WHERE idVeicolo= ";
-				text = text + vehicle;
+				query = query + vehicle;
 
 				// A non-numeric job id stops the load completely. Empty or "0" just drops the job
 				// filter and lists every record for the vehicle.
@@ -793,44 +793,44 @@ namespace ClientManager.Views.MdiChildform
 				}
 				if (conIntervento)
 				{
-					text = text + " and idIntervento =" + intervento;
+					query = query + " and idIntervento =" + intervento;
 				}
 
 				// Filling the dataset and reading again with a separate reader run the same query.
 				// The grid is built from the reader, so its row order has to match the dataset's
 				// for index-based lookups such as Carica_dettaglio_manutenzione.
-				if (!this.IO.Fill(this.DS, "tblHeadManutenzioni", text, true))
+				if (!this.IO.Fill(this.DS, "tblHeadManutenzioni", query, true))
 				{
 					messageOK = new Form_Message("Generic Error", this.IO.Errore, Form_Message.TipoMessaggio.Errore);
 					messageOK.ShowDialog();
 				}
 				else
 				{
-					OleDbCommand oleDbCommand = new OleDbCommand(text, Variable.GlobalConnection);
+					OleDbCommand oleDbCommand = new OleDbCommand(query, Variable.GlobalConnection);
 					OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
-					int num = 0;
+					int riga = 0;
 					this.data_manutenzione.Rows.Clear();
 					this.data_dettaglio_manutenzione.Rows.Clear();
 
                     while (oleDbDataReader.Read())
                     {
-                        string[] array = new string[]
+                        string[] valori = new string[]
                         {
-					num.ToString(),
+					riga.ToString(),
 					oleDbDataReader[3].ToString(),
 					oleDbDataReader[4].ToString(),
 					oleDbDataReader[5].ToString()
                         };
-                        this.data_manutenzione.Rows.Add(array);
-                        num++;
+                        this.data_manutenzione.Rows.Add(valori);
+                        riga++;
                     }
                     if (this.data_manutenzione.Rows.Count == 0)
                     {
                         return;
                     }
                     this.data_manutenzione.Rows[0].Selected = true;
-                    string text3 = "SELECT tblHeadManutenzioni.IdTestataManutenzione FROM tblHeadManutenzioni WHERE (((tblHeadManutenzioni.idIntervento)=?) AND ((tblHeadManutenzioni.idVeicolo)=?));";
-                    oleDbCommand = new OleDbCommand(text3, Variable.GlobalConnection);
+                    string sql = "SELECT tblHeadManutenzioni.IdTestataManutenzione FROM tblHeadManutenzioni WHERE (((tblHeadManutenzioni.idIntervento)=?) AND ((tblHeadManutenzioni.idVeicolo)=?));";
+                    oleDbCommand = new OleDbCommand(sql, Variable.GlobalConnection);
                     // This lookup uses the job and vehicle ids from Variable, not the job selected
                     // in the grid, and only the first header found is used for the details.
                     oleDbCommand.Parameters.AddWithValue("?", Convert.ToString(Variable._HTModello["idintervento"]));
@@ -841,16 +841,16 @@ namespace ClientManager.Views.MdiChildform
                     {
                         list2.Add(oleDbDataReader.GetValue(0).ToString());
                     }
-                    string text4 = list2.Count > 0 ? list2[0] : "";
-                    if (text4 == "")
+                    string idTestata = list2.Count > 0 ? list2[0] : "";
+                    if (idTestata == "")
                     {
                         return;
                     }
-                    text3 = "SELECT tblManutenzione.descrizione, tblTipoEsito.Descrizione  FROM tblManutenzione INNER JOIN tblTipoEsito ON tblManutenzione.Stato = tblTipoEsito.idTipoEsito  WHERE (((tblManutenzione.idTestata)=?));";
-                    oleDbCommand = new OleDbCommand(text3, Variable.GlobalConnection);
-                    oleDbCommand.Parameters.AddWithValue("?", text4);
+                    sql = "SELECT tblManutenzione.descrizione, tblTipoEsito.Descrizione  FROM tblManutenzione INNER JOIN tblTipoEsito ON tblManutenzione.Stato = tblTipoEsito.idTipoEsito  WHERE (((tblManutenzione.idTestata)=?));";
+                    oleDbCommand = new OleDbCommand(sql, Variable.GlobalConnection);
+                    oleDbCommand.Parameters.AddWithValue("?", idTestata);
                     oleDbDataReader = oleDbCommand.ExecuteReader();
-                    num = 0;
+                    riga = 0;
                     // The "scritto" flag is reset at the start, so within one call it is still
                     // false here. It is set once any detail row is written.
                     if (scritto) return;
@@ -858,14 +858,14 @@ namespace ClientManager.Views.MdiChildform
 
                     while (oleDbDataReader.Read())
                     {
-                        string[] array2 = new string[]
+                        string[] valoriDettaglio = new string[]
                         {
-                                num.ToString(),
+                                riga.ToString(),
                                 oleDbDataReader[0].ToString(),
                                 oleDbDataReader[1].ToString()
                         };
-                        this.data_dettaglio_manutenzione.Rows.Add(array2);
-                        num++;
+                        this.data_dettaglio_manutenzione.Rows.Add(valoriDettaglio);
+                        riga++;
                         scritto = true;
                     }
 				}
@@ -883,23 +883,23 @@ namespace ClientManager.Views.MdiChildform
 				{
 					// The grid row index is used directly as the index into the dataset table, so
 					// the two must list headers in the same order.
-					string text = this.DS.tblHeadManutenzioni.Rows[index]["idTestataManutenzione"].ToString();
-					string text2 = "SELECT tblManutenzione.descrizione, tblTipoEsito.Descrizione  FROM tblManutenzione INNER JOIN tblTipoEsito ON tblManutenzione.Stato = tblTipoEsito.idTipoEsito  WHERE (((tblManutenzione.idTestata)=?));";
-					OleDbCommand oleDbCommand = new OleDbCommand(text2, Variable.GlobalConnection);
-					oleDbCommand.Parameters.AddWithValue("?", text);
+					string idTestata = this.DS.tblHeadManutenzioni.Rows[index]["idTestataManutenzione"].ToString();
+					string query = "SELECT tblManutenzione.descrizione, tblTipoEsito.Descrizione  FROM tblManutenzione INNER JOIN tblTipoEsito ON tblManutenzione.Stato = tblTipoEsito.idTipoEsito  WHERE (((tblManutenzione.idTestata)=?));";
+					OleDbCommand oleDbCommand = new OleDbCommand(query, Variable.GlobalConnection);
+					oleDbCommand.Parameters.AddWithValue("?", idTestata);
 					OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
-					int num = 0;
+					int riga = 0;
 					this.data_dettaglio_manutenzione.Rows.Clear();
 					while (oleDbDataReader.Read())
 					{
-						string[] array = new string[]
+						string[] valori = new string[]
 						{
-							num.ToString(),
+							riga.ToString(),
 							oleDbDataReader[0].ToString(),
 							oleDbDataReader[1].ToString()
 						};
-						this.data_dettaglio_manutenzione.Rows.Add(array);
-						num++;
+						this.data_dettaglio_manutenzione.Rows.Add(valori);
+						riga++;
 					}
 				}
 			}
