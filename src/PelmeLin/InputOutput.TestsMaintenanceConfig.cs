@@ -160,9 +160,9 @@ namespace PelmeLin
                 // so no body rows are written. When that happens, Status is Error and the next
                 // check returns.
                 _Status = InputOutput.StatusClassIO.Ok;
-                int num1 = this.SalvaDatiManutenzioneTestata(idVeicolo, FileDaSalvare, idIntervento);
-                if (num1 > 0)
-                    this.SalvaDatiManutenzioneCorpo(FileDaSalvare, num1.ToString());
+                int idTestata = this.SalvaDatiManutenzioneTestata(idVeicolo, FileDaSalvare, idIntervento);
+                if (idTestata > 0)
+                    this.SalvaDatiManutenzioneCorpo(FileDaSalvare, idTestata.ToString());
                 // The status file is written on success only here. Failures were already logged
                 // inside the header or body methods, so this avoids logging them twice.
                 if (Status != InputOutput.StatusClassIO.Ok)
@@ -197,7 +197,7 @@ namespace PelmeLin
         /// </summary>
         private int SalvaDatiManutenzioneTestata(string idVeicolo, string FileDaSalvare, string idIntervento)
         {
-            int num = 0;
+            int idTestata = 0;
             string cmdText = "";
             string choice = "";
             OleDbCommand cmd = new OleDbCommand(cmdText, _Conn);
@@ -231,7 +231,7 @@ namespace PelmeLin
                 // returns the key of this header row. The cast to int assumes the column is a
                 // 32-bit counter.
                 OleDbCommand selectCommand = new OleDbCommand("SELECT @@IDENTITY", cmd.Connection);
-                num = (int)selectCommand.ExecuteScalar();
+                idTestata = (int)selectCommand.ExecuteScalar();
             }
             catch (Exception ex)
             {
@@ -240,7 +240,7 @@ namespace PelmeLin
                 WriteFileLogo();
                 return 0;
             }
-            return num;
+            return idTestata;
         }
 
         /// <summary>

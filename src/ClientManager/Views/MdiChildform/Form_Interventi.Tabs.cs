@@ -151,7 +151,7 @@ namespace ClientManager.Views.MdiChildform
         /// </summary>
         private void CaricaDettaglio(int P)
         {
-            string[] array;
+            string[] recordSelezionato;
             string message;
             int I;
             string IDDato;
@@ -168,8 +168,8 @@ namespace ClientManager.Views.MdiChildform
             // The lookup key is the selected row's second and third cells combined as a path; the
             // stored value is '¦'-separated with the test id first and its description second. A
             // missing key throws here, outside the try block.
-            array = Variable._lista_prove[Path.Combine((data_prove.SelectedRows[0].Cells[1].Value.ToString()), (data_prove.SelectedRows[0].Cells[2].Value.ToString()))].Split(Convert.ToChar('¦'));
-            P = Convert.ToInt32(array[0]);
+            recordSelezionato = Variable._lista_prove[Path.Combine((data_prove.SelectedRows[0].Cells[1].Value.ToString()), (data_prove.SelectedRows[0].Cells[2].Value.ToString()))].Split(Convert.ToChar('¦'));
+            P = Convert.ToInt32(recordSelezionato[0]);
             _IDProva = "";
             _descrProva = "";
             try

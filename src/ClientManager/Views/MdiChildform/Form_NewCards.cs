@@ -935,14 +935,14 @@ namespace ClientManager.Views.MdiChildform
             // 0, not the default assigned above. PaeseCliente throws if combo_nazione.Text is not
             // one of its keys.
             int.TryParse(Variable.PaeseCliente[this.combo_nazione.Text], out nation);
-            int num2 = IO.InsertNewCliente(r, nation);
+            int idNuovoCliente = IO.InsertNewCliente(r, nation);
             if (IO.Status == InputOutput.StatusClassIO.Error)
             {
                 this.messageOK = new Form_Message("Info", Program.GetString("IDC_NO_good_action"), Form_Message.TipoMessaggio.Informazione);
                 this.messageOK.ShowDialog();
                 return false;
             }
-            this.idCliente.Text = num2.ToString();
+            this.idCliente.Text = idNuovoCliente.ToString();
             return true;
         }
 

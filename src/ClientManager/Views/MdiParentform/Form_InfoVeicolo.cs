@@ -433,9 +433,9 @@ namespace ClientManager.Views.MdiParentform
             // These ratios compare the size after the swap with the size before it. In the example
             // they are 0.75 and 1.33, so the form is resized. A square size or an unchanged
             // orientation gives 1 and 1, and nothing is reloaded.
-            float num = (float)current_Width3 / (float)current_Width;
-            float num2 = (float)current_Height3 / (float)current_Height;
-            if (num != 1f || num2 != 1f)
+            float rapportoLarghezza = (float)current_Width3 / (float)current_Width;
+            float rapportoAltezza = (float)current_Height3 / (float)current_Height;
+            if (rapportoLarghezza != 1f || rapportoAltezza != 1f)
             {
                 Program.RicaricaResized(this);
             }
