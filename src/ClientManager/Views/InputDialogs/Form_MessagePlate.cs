@@ -297,11 +297,7 @@ namespace ClientManager.Views.InputDialogs
                 return;
             this.DialogResult = DialogResult.OK;
             this.dr = DialogResult;
-            if (this.LST_Targhe.SelectedItems.Count != 0)
-            {
-                salvataggio.selectFormPlate = this.LST_Targhe.SelectedItems[0].SubItems[1].Text;
-                Close();
-            }
+            salvataggio.selectFormPlate = this.LST_Targhe.SelectedItems[0].SubItems[1].Text;
             Close();
         }
         private void OnClose()
