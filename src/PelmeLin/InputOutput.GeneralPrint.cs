@@ -497,20 +497,13 @@ namespace PelmeLin
 					XmlDocument FileVeicoloXml = new XmlDocument();
 					FileVeicoloXml.Load(Program.brandVariable.BRAND_DataXml);
 
+					// A test with no data rows gets empty values, which the fallback below fills.
+					DataTable valoriVuoti = new DataTable();
+					valoriVuoti.Columns.Add("Valore", typeof(System.String));
 					if (myRow == null)
-					{
-						DataTable tFam = new DataTable();
-						tFam.Columns.Add("Valore", typeof(System.String));
-						myRow = tFam.NewRow();
-						myRow["Valore"] = "";
-					}
+						myRow = valoriVuoti.NewRow();
 					if (myRowTit == null)
-					{
-						DataTable tTit = new DataTable();
-						tTit.Columns.Add("Valore", typeof(System.String));
-						myRowTit = tTit.NewRow();
-						myRowTit["Valore"] = "";
-					}
+						myRowTit = valoriVuoti.NewRow();
 
 					if (myRow == null || myRow["Valore"] == null ||  myRow["Valore"].ToString() == "")
 					{
