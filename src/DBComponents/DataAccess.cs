@@ -25,7 +25,7 @@ namespace DBComponents {
         private const  string  UNITA_MISURA_DATO="U";         //column
         private const  string  UNITA_MISURA_DATO_STRINGA="UU";     //column
         /// <summary>
-        /// "L1" and "L2" are read the other way round from these names; see InsertDati.
+        /// "L1", the maximum, is stored as Limite1 and "L2", the minimum, as Limite2; see InsertDati.
         /// </summary>
         private const  string  LIMITE_MASSIMO="L1";           //column
         private const  string  LIMITE_MINIMO="L2";            //column
@@ -349,11 +349,11 @@ namespace DBComponents {
                         }
                     }
                     // Limite 1
-                    if(xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MINIMO) != null) 
+                    if(xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MASSIMO) != null) 
                     {
                         try 
                         {
-                            limite1 = xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MINIMO).InnerText;
+                            limite1 = xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MASSIMO).InnerText;
                         } 
                         catch 
                         {
@@ -361,11 +361,11 @@ namespace DBComponents {
                         }
                     } 
                     // Limite 2			
-                    if(xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MASSIMO) != null) 
+                    if(xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MINIMO) != null) 
                     {
                         try 
                         {
-                            limite2 = xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MASSIMO).InnerText;
+                            limite2 = xmlNodeDati.Item(row).SelectSingleNode(LIMITE_MINIMO).InnerText;
                         } 
                         catch 
                         {

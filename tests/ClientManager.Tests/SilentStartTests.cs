@@ -13,7 +13,7 @@ namespace ClientManager.Tests
     public class SilentStartTests
     {
         private const string Prova = "<Dataset><tblProve><S>1</S><TP>1</TP><D>20261213</D><TI>10:00</TI><E>1</E>"
-            + "<tblDati><T>1</T><V>0.25</V><U>1</U><L1>0.5</L1></tblDati>"
+            + "<tblDati><T>1</T><V>0.25</V><U>1</U><L1>0.5</L1><L2>0.1</L2></tblDati>"
             + "<tblDati><T>2</T><V>-</V><TT>OK text</TT><UU>txt</UU></tblDati></tblProve></Dataset>";
 
         private static string Vehicle(string id, string targa, object idveicolo, object idintervento, string pathid)
@@ -58,7 +58,7 @@ namespace ClientManager.Tests
 
             Assert.Equal("0", tree.StatusError());
             Assert.Equal(i, Int(tree.Scalar("SELECT idIntervento FROM tblProve WHERE IDVeicolo = ? AND IDTipoProva = 1", v)));
-            Assert.Equal("0.25|1|0.5", tree.Scalar("SELECT Valore || '|' || IDTipoUnitaMisura || '|' || Limite2 FROM tblDati WHERE IDTipoDato = 1"));
+            Assert.Equal("0.25|1|0.5|0.1", tree.Scalar("SELECT Valore || '|' || IDTipoUnitaMisura || '|' || Limite1 || '|' || Limite2 FROM tblDati WHERE IDTipoDato = 1"));
             Assert.Equal("OK text", tree.Scalar("SELECT DatoTesto FROM tblDati WHERE IDTipoDato = 2"));
             Assert.Equal(1L, tree.Scalar("SELECT count(*) FROM tblInterventi"));
         }
