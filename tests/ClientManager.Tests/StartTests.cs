@@ -27,6 +27,13 @@ namespace ClientManager.Tests
             Assert.Equal(Path.Combine(tree.Dir, "temp"), Program.brandVariable.BRAND_DataDir_Temp.TrimEnd('/'));
             Assert.Equal("en-GB", Program.brandVariable.BRAND_Lang);
             Assert.True(File.Exists(tree.Temp("status.xml")));
+
+            // An empty brand language ends the start before the mode runs.
+            TestTree noLanguage = new TestTree();
+            string brand = Path.Combine(noLanguage.Dir, "brand.xml");
+            File.WriteAllText(brand, File.ReadAllText(brand).Replace("<lang>en-GB</lang>", "<lang></lang>"));
+            noLanguage.Main("-t:10");
+            Assert.NotEqual("0", noLanguage.StatusError());
         }
     }
 }

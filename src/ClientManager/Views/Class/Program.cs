@@ -255,11 +255,10 @@ namespace ClientManager.Views.Class
 
                 switch (_isoLang)
                 {
-                    // An empty brand language starts the exit procedure, but there is no return,
-                    // so the CultureInfo below is built from "" and execution continues.
+                    // An empty brand language ends the start through the exit procedure.
                     case "":
                         StartExitProcedure();
-                        break;
+                        return;
 
                     // Neutral script tags are mapped to the older culture names, which the
                     // CultureInfo constructor accepts on .NET Framework 4.5; "sr-Latn" becomes
