@@ -124,6 +124,11 @@ namespace ClientManager.Tests
             Assert.Equal("Operator;Anna", xsl.SelectSingleNode("//td[@value='operatore']").InnerText);
             xml.Load(config);
             Assert.Equal("true", xml.SelectSingleNode("//user[.='Anna']/@selected").Value);
+
+            // A stylesheet missing from the template folder is reported when an operator is picked.
+            File.Delete(Path.Combine(tree.Dir, "temp", "Template", "Manutenzione.xsl"));
+            using (Form_Stampe again = new Form_Stampe(tree.Temp("StampaManutenzione.xml")))
+                Assert.Contains(DatabaseTests.ClosingDialogs(() => Call(again, "button_operatore_Click")), s => s.Contains("Generic Error"));
         }
 
         [Fact]

@@ -1011,6 +1011,7 @@ namespace ClientManager.Views.MdiParentform
                                                                    (ex.Message + "\r\n" + ex.StackTrace + "\r\n" +
                                                                     ex.TargetSite),
                                                                    Form_MessageYesNo.TipoMessaggio.Errore);
+                        this.message_YesNo.ShowDialog();
                     }
                 }
                 else
@@ -1027,6 +1028,7 @@ namespace ClientManager.Views.MdiParentform
                 this.message_YesNo = new Form_MessageYesNo("Generic Error", (ex.Message + "\r\n" + ex.StackTrace + "\r\n" +
                                                                              ex.TargetSite),
                                                            Form_MessageYesNo.TipoMessaggio.Errore);
+                this.message_YesNo.ShowDialog();
             }
         }
 
