@@ -209,8 +209,8 @@ namespace PelmeLin
         }
 
         /// <summary>
-        /// Same construction as the overload above, but for the frmRicambi screen. CaricaFoto and
-        /// the button hover handlers go through _frmRicambi, which only this overload sets.
+        /// Same construction as the overload above, but for the frmRicambi screen, whose
+        /// connection CaricaFoto uses and whose info label the button hover handlers fill.
         /// </summary>
         public DettaglioRigaReadOnly (frmRicambi __frmRicambi, string __IDMateriale,
            int __numero, string __Tipo, string __Codice, string __Quantita, string __IDOrdine)
@@ -506,7 +506,8 @@ namespace PelmeLin
             szSQL = " SELECT *  FROM tblFoto ";
             szSQL = szSQL + " WHERE IDMateriale=?";
 
-            OleDbDataAdapter _OleDbDataAdapter = new OleDbDataAdapter(szSQL, _frmRicambi._frmMainSe.GblConn);
+            // The Form_Ricambi overload leaves _frmRicambi null; its rows use the program's connection.
+            OleDbDataAdapter _OleDbDataAdapter = new OleDbDataAdapter(szSQL, _frmRicambi != null ? _frmRicambi._frmMainSe.GblConn : ClientManager.Views.Class.Variable.GlobalConnection);
             // The ID is passed as a parameter. OleDb binds parameters by position, so the name is
             // only a label.
             _OleDbDataAdapter.SelectCommand.Parameters.AddWithValue("@IDMateriale", _IDMateriale);
@@ -530,7 +531,7 @@ namespace PelmeLin
                         // concatenated, not combined, so PathImage must end with a separator.
                         string pathDB = Brandy.Instance().GetBrandPath(AbstractBrandyMgr.CSIDL_BRAND.CSIDL_BRAND_COMMONDATADIR_DATA);
 
-                        btnPhotoReadOnly bi = new btnPhotoReadOnly(System.IO.Path.Combine(pathDB, ConfigurationSettings.AppSettings["PathImage"].ToString()) + _DataSet.Tables[0].Rows[i]["NomeFile"].ToString(), _frmRicambi._frmMainSe, 20, 28);
+                        btnPhotoReadOnly bi = new btnPhotoReadOnly(System.IO.Path.Combine(pathDB, ConfigurationSettings.AppSettings["PathImage"].ToString()) + _DataSet.Tables[0].Rows[i]["NomeFile"].ToString(), _frmRicambi != null ? _frmRicambi._frmMainSe : null, 20, 28);
                         bi.Location = new Point((i * 21) + 20, 0);
 
                         panel4.Controls.Add(bi);
@@ -734,7 +735,8 @@ namespace PelmeLin
         {
             if (sender.GetType().ToString() == "System.Windows.Forms.Button")
             {
-                _frmRicambi._frmMainSe.lblInfo.Text = ((Button)sender).AccessibleDescription.ToString();
+                if (_frmRicambi != null)
+                    _frmRicambi._frmMainSe.lblInfo.Text = ((Button)sender).AccessibleDescription.ToString();
                 ((Button)sender).ForeColor = Color.FromArgb(255, 0, 0);
                 if (IDlogo == 10)
                 {
@@ -751,7 +753,8 @@ namespace PelmeLin
         private void button_MouseLeave(object sender, EventArgs e)
         {
             // The info text is cleared for every sender, before the type check.
-            _frmRicambi._frmMainSe.lblInfo.Text = "";
+            if (_frmRicambi != null)
+                _frmRicambi._frmMainSe.lblInfo.Text = "";
             if (sender.GetType().ToString() == "System.Windows.Forms.Button")
             {
                 ((Button)sender).ForeColor = Color.FromArgb(0, 0, 0);
