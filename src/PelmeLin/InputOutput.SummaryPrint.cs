@@ -299,9 +299,11 @@ namespace PelmeLin
                 string idcliente = _tblVeicoliDataTable.Rows[0]["idCliente"].ToString();
                 string idveicolo = _tblVeicoliDataTable.Rows[0]["idVeicolo"].ToString();
                 string varianteveicolo = _tblVeicoliDataTable.Rows[0]["VarianteVeicolo"].ToString();
-                // The grouping keeps one row per combination of the listed fields; only DataIns is
-                // read, and duplicates are removed below.
-                cmdR.CommandText = "SELECT tblProve.DataIns FROM tblTipoEsito INNER JOIN ((tblTipoDato INNER JOIN (((((((tblProve INNER JOIN tblVeicoli ON tblProve.IDVeicolo = tblVeicoli.idVeicolo) INNER JOIN tblClienti ON tblVeicoli.idCliente = tblClienti.idCliente) INNER JOIN tblTipoProva ON tblProve.IDTipoProva = tblTipoProva.IDTipoProva) INNER JOIN tblInterventi ON (tblProve.idIntervento = tblInterventi.idIntervento) AND (tblVeicoli.idVeicolo = tblInterventi.idveicolo)) INNER JOIN tblTipoIntervento ON tblInterventi.idTipoIntervento = tblTipoIntervento.idTipoIntervento) LEFT JOIN (tblHeadManutenzioni LEFT JOIN tblManutenzione ON tblHeadManutenzioni.IdTestataManutenzione = tblManutenzione.idTestata) ON tblInterventi.idIntervento = tblHeadManutenzioni.idIntervento) INNER JOIN tblDati ON tblProve.IDProva = tblDati.IDProva) ON tblTipoDato.IDTipoDato = tblDati.IDTipoDato) INNER JOIN tblTipoUnitaMisura ON tblDati.IDTipoUnitaMisura = tblTipoUnitaMisura.IDTipoUnitaMisura) ON tblTipoEsito.idTipoEsito = tblDati.Esito GROUP BY tblProve.DataIns, tblClienti.idCliente, tblInterventi.idIntervento, tblVeicoli.Targa, tblVeicoli.Marca, tblVeicoli.Modello, tblVeicoli.Motorizzazione, tblVeicoli.CodiceMotore, tblVeicoli.Silhouette, tblVeicoli.Periodo, tblProve.IDProva, tblTipoProva.Descrizione, tblTipoIntervento.Descrizione, tblHeadManutenzioni.Tipo, tblManutenzione.descrizione, tblManutenzione.DataIns, tblManutenzione.Stato, tblTipoDato.Dato, tblDati.Valore, tblTipoUnitaMisura.UnitaMisura, tblTipoEsito.Descrizione;";
+                // Only the tests of the table's first vehicle are read. The grouping keeps one row
+                // per combination of the listed fields; only DataIns is read, and duplicates are
+                // removed below.
+                cmdR.CommandText = "SELECT tblProve.DataIns FROM tblTipoEsito INNER JOIN ((tblTipoDato INNER JOIN (((((((tblProve INNER JOIN tblVeicoli ON tblProve.IDVeicolo = tblVeicoli.idVeicolo) INNER JOIN tblClienti ON tblVeicoli.idCliente = tblClienti.idCliente) INNER JOIN tblTipoProva ON tblProve.IDTipoProva = tblTipoProva.IDTipoProva) INNER JOIN tblInterventi ON (tblProve.idIntervento = tblInterventi.idIntervento) AND (tblVeicoli.idVeicolo = tblInterventi.idveicolo)) INNER JOIN tblTipoIntervento ON tblInterventi.idTipoIntervento = tblTipoIntervento.idTipoIntervento) LEFT JOIN (tblHeadManutenzioni LEFT JOIN tblManutenzione ON tblHeadManutenzioni.IdTestataManutenzione = tblManutenzione.idTestata) ON tblInterventi.idIntervento = tblHeadManutenzioni.idIntervento) INNER JOIN tblDati ON tblProve.IDProva = tblDati.IDProva) ON tblTipoDato.IDTipoDato = tblDati.IDTipoDato) INNER JOIN tblTipoUnitaMisura ON tblDati.IDTipoUnitaMisura = tblTipoUnitaMisura.IDTipoUnitaMisura) ON tblTipoEsito.idTipoEsito = tblDati.Esito WHERE tblVeicoli.idVeicolo = ? GROUP BY tblProve.DataIns, tblClienti.idCliente, tblInterventi.idIntervento, tblVeicoli.Targa, tblVeicoli.Marca, tblVeicoli.Modello, tblVeicoli.Motorizzazione, tblVeicoli.CodiceMotore, tblVeicoli.Silhouette, tblVeicoli.Periodo, tblProve.IDProva, tblTipoProva.Descrizione, tblTipoIntervento.Descrizione, tblHeadManutenzioni.Tipo, tblManutenzione.descrizione, tblManutenzione.DataIns, tblManutenzione.Stato, tblTipoDato.Dato, tblDati.Valore, tblTipoUnitaMisura.UnitaMisura, tblTipoEsito.Descrizione;";
+                cmdR.Parameters.AddWithValue("?", idveicolo);
 
 
 
@@ -428,9 +430,9 @@ namespace PelmeLin
                     string dataora = dr[10].ToString();
                     string descrizioneIntervento = dr[12].ToString();
                     string descrizioneProva = dr[11].ToString();
-                    string targa = dr[15].ToString();
-                    string marca = dr[14].ToString();
-                    string modello = dr[21].ToString();
+                    string targa = dr[2].ToString();
+                    string marca = dr[3].ToString();
+                    string modello = dr[4].ToString();
 
                     string dataN = idCliente + "¦" + dataora + "§" + descrizioneIntervento + "§" + descrizioneProva + "§" + targa + "§" + marca + "§" + modello;
                     // Rows that give the same text are added only once, so differing values in
