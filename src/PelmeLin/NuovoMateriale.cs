@@ -768,8 +768,8 @@ namespace PelmeLin
 			catch (Exception ex)
 			{
 				// Only an error whose message contains this text, in any letter case, starts the
-				// retry. Any other failure of the UPDATE is dropped with no message, and nothing
-				// is saved.
+				// retry. Any other failure of the UPDATE is thrown on, like a failed retry, so the
+				// caller does not refresh and close as if it had been saved.
 				if (ex.Message.ToLower().Contains("Inserire o incollare meno dati".ToLower()))
 				{
 					string SQLIns = "";
@@ -804,6 +804,8 @@ namespace PelmeLin
 					AggiungiParametriMateriale(CmdSQLIns2);
 					CmdSQLIns2.ExecuteNonQuery();
 				}
+				else
+					throw;
 			}
 		}
         /// <summary>
@@ -1108,7 +1110,7 @@ namespace PelmeLin
                     }
                 }
                 else
-                    _result = MessageBox.Show(this, this._frmRicambi._frmMainSe.IO.Traduci("ord33", "Chiudere senza salvare le modifiche?"), this._frmRicambi._frmMainSe.IO.Traduci("ord34", "Chiusura scheda."), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
+                    _result = MessageBox.Show(this, this._frmMainSe.IO.Traduci("ord33", "Chiudere senza salvare le modifiche?"), this._frmMainSe.IO.Traduci("ord34", "Chiusura scheda."), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
                 // Repaints the form after the dialog closes.
                 this.Refresh();
 
@@ -1690,8 +1692,9 @@ namespace PelmeLin
                 }
                 System.IO.File.Copy(file, path);
                 // Image.FromFile throws for a file that is not a readable image. The exception
-                // leaves btnImmage_Click through its rethrow.
-                Image ix = Image.FromFile(path);
+                // leaves btnImmage_Click through its rethrow. The image is disposed at once, so
+                // the copy is not left locked.
+                Image.FromFile(path).Dispose();
             }
             else
             {
@@ -1706,7 +1709,7 @@ namespace PelmeLin
                     System.IO.File.Delete(path);
                 }
                 System.IO.File.Copy(file, path);
-                Image ix = Image.FromFile(path);
+                Image.FromFile(path).Dispose();
             }
         }
 
